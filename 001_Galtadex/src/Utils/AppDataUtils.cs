@@ -1,0 +1,87 @@
+using Galtadex.Models;
+using Newtonsoft.Json;
+using Plugin.Settings;
+using Plugin.Settings.Abstractions;
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Galtadex.Utils
+{
+    static class AppDataUtils
+    {
+        static ISettings AppSettings => CrossSettings.Current;
+
+        public static User GetCurrentUser()
+        {
+            return GetAppData<User>("user");
+        }
+
+        public static void SaveCurrentUser(User applicationUser)
+        {
+            App.CurrentUser = applicationUser;
+            SaveAppData("user", applicationUser);
+        }
+
+        public static string GetToken()
+        {
+            return GetAppData<string>("token");
+        }
+
+        public static void SaveToken(string token)
+        {
+            SaveAppData("token", token);
+        }
+
+        public static LoginSaveData GetLoginData()
+        {
+            return GetAppData<LoginSaveData>("loginSaveData");
+        }
+
+        public static void SaveLoginData(string username, string password, string discr)
+        {
+            LoginSaveData loginSaveData = new LoginSaveData { Username = username, Password = password, Discr = discr };
+            SaveAppData("loginSaveData", loginSaveData);
+        }
+
+        public static T GetAppData<T>(string name)
+        {
+            if (AppSettings.Contains(name))
+            {
+                var value = AppSettings.GetValueOrDefault(name, "");
+                return JsonConvert.DeserializeObject<T>(value);
+            }
+            return default(T);
+        }
+
+        public static void SaveAppData(string key, object data)
+        {
+            string serializedObj = JsonConvert.SerializeObject(data);
+            AppSettings.AddOrUpdateValue(key, serializedObj);
+        }
+
+        public static void DeleteAppData()
+        {
+            AppSettings.Clear();
+        }
+
+        public static string CreateMD5(string input)
+        {
+            // Use input string to calculate MD5 hash
+            input = input.ToLower();
+            using (MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
+                byte[] hashBytes = md5.ComputeHash(inputBytes);
+
+                // Convert the byte array to hexadecimal format
+                StringBuilder sb = new StringBuilder();
+                for (int i = 0; i < hashBytes.Length; i++)
+                {
+                    sb.Append(hashBytes[i].ToString("X2"));
+                }
+                return sb.ToString().ToLower();
+            }
+        }
+    }
+}
