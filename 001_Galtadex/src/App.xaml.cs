@@ -2,8 +2,6 @@ using Galtadex.Models;
 using Galtadex.Models.WS;
 using Galtadex.Services;
 using Galtadex.Views;
-using Galtadex.Views.NewPages.NewMedic;
-using Galtadex.Views.NewPages.NewPatient;
 using Galtadex.Views.Popup;
 using Galtadex.Views.Signup;
 
@@ -14,7 +12,10 @@ using Plugin.Settings;
 using Rg.Plugins.Popup.Extensions;
 
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
+
+using Xamarin.Essentials;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -34,6 +35,25 @@ namespace Galtadex
         public static string LastMoodVoted;
         private static LoadingPopup LoadingPopup = null;
 
+        public static bool OpenPhoneContact = false;
+        /// <summary>
+        /// Static, so these lists are shared by every page for the whole process and start empty on
+        /// each launch.
+        /// </summary>
+        public static Dictionary<string, int> DrugsList = new Dictionary<string, int>();
+        public static List<int> DrugsNotificationList = new List<int>();
+        public static List<int> CalendarNotificationList = new List<int>();
+        public static List<int> OthersNotificationList = new List<int>();
+        public static List<string> ActivityDatesList = new List<string>();
+        public static List<int> ActivityStepsList = new List<int>();
+
+        public static bool tagIM = false;
+        public static bool tagIT = false;
+        public static bool tagCU = false;
+        public static bool tagIA = false;
+        public static bool tagIO = false;
+        public static string NotificationToHandle = "";
+
         public App()
         {
             InitializeComponent();
@@ -50,6 +70,8 @@ namespace Galtadex
             }
 
             MainPage = new NavigationPage(new FirstPage());
+            // Records this launch so Xamarin.Essentials can report version history.
+            VersionTracking.Track();
         }
 
         public static async void ReturnToLogin()

@@ -17,7 +17,7 @@ namespace Valtalin.Utils
 {
     static class HttpUtils
     {
-        private static string BaseUrl = "https://cms.backend-service.example";
+        private static string BaseUrl => Environment.GetEnvironmentVariable("GALTADEX_BASE_URL") ?? "https://cms.backend-service.example";
 
         public static String GetBaseUrl()
         {
@@ -181,7 +181,7 @@ namespace Valtalin.Utils
                     if (resultConverted.IsUnauthorized())
                     {
                         await Application.Current.MainPage.DisplayAlert("Errore", "Sessione scaduta, effettuare nuovamente il login.", "OK");
-                        App.ReturnToLogin();
+                        Galtadex.App.ReturnToLogin();
                     }
 
                     // return result
@@ -263,7 +263,7 @@ namespace Valtalin.Utils
                     if (resultConverted.IsUnauthorized())
                     {
                         await Application.Current.MainPage.DisplayAlert("Errore", "Sessione scaduta, effettuare nuovamente il login.", "OK");
-                        App.ReturnToLogin();
+                        Galtadex.App.ReturnToLogin();
                     }
 
                     // return result
@@ -300,14 +300,14 @@ namespace Valtalin.Utils
 
             object loginParam = new
             {
-                username = username,
+                email = username,
                 password = password
             };
 
             // Goes through PostData with retried false, but the "login" path never carries a
             // token; an unauthorized login answer may still trigger another ReauthenticateUser
-            // from inside this call.
-            LoginResponse resultConverted = await PostData<LoginResponse>("users/login", loginParam, null, null, false, RequestType.JSON);
+            // from inside this call. Medics log in through their own route.
+            LoginResponse resultConverted = await PostData<LoginResponse>(loginData.Discr == "medic" ? "users/login-medic" : "users/login", loginParam, null, null, false, RequestType.JSON);
 
             if (resultConverted.Status == "success")
             {

@@ -1,0 +1,68 @@
+using System;
+using Galtadex.Models.WS;
+using Galtadex.Utils;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Galtadex.Views.Signup
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MedicLoginSignup : ContentPage
+    {
+        readonly bool isRegistration;
+
+        /// <summary>
+        /// "registration" signs a medic up, any other mode logs one in.
+        /// </summary>
+        public MedicLoginSignup(string mode)
+        {
+            InitializeComponent();
+
+            isRegistration = mode == "registration";
+            registrationFields.IsVisible = isRegistration;
+            if (isRegistration)
+            {
+                titleLabel.Text = "Registrati come medico";
+                buttonLabel.Text = "Registrati";
+            }
+        }
+
+        async void OnSendClick(object sender, EventArgs e)
+        {
+            if (String.IsNullOrEmpty(EmailEntry.Text) || String.IsNullOrEmpty(PasswordEntry.Text)
+                || (isRegistration && (String.IsNullOrEmpty(NameEntry.Text) || String.IsNullOrEmpty(SurnameEntry.Text))))
+            {
+                await DisplayAlert("Errore", "Compila tutti i campi", "CHIUDI");
+                return;
+            }
+
+            await App.ShowLoadingPopup();
+
+            LoginResponse response = isRegistration
+                ? await ApiManager.Signup(NameEntry.Text, SurnameEntry.Text, EmailEntry.Text, PasswordEntry.Text, null, null, null, TelEntry.Text, "medic")
+                : await ApiManager.LoginMedic(EmailEntry.Text, PasswordEntry.Text);
+
+            await App.HideLoadingPopup();
+
+            if (!response.IsSuccessful())
+            {
+                if (isRegistration && response.Code == 209)
+                {
+                    await DisplayAlert("Errore", "Impossibile effettuare la registrazione. L'indirizzo email inserito è già in uso", "CHIUDI");
+                }
+                else
+                {
+                    await DisplayAlert("Errore", isRegistration ? "Impossibile effettuare la registrazione in questo momento, riprovare a breve" : "E-mail o password non corrette", "CHIUDI");
+                }
+                return;
+            }
+
+            AppDataUtils.SaveToken(response.Data.Token);
+            AppDataUtils.SaveLoginData(EmailEntry.Text, PasswordEntry.Text, response.Data.User.Discr);
+            AppDataUtils.SaveCurrentUser(response.Data.User);
+            await ApiManager.UpdateNotificationID();
+
+            App.OpenMedicNewNavigationPageAndOther();
+        }
+    }
+}
