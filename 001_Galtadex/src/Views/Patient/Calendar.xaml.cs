@@ -177,7 +177,7 @@ namespace Galtadex.Views.Patient
             {
                 if (option == "Elimina")
                 {
-                    CalendarEventTypeDataResponse response = await ApiManager.DeleteCalendarEvent(evt.Id);
+                    var response = await ApiManager.DeleteCalendarEvent(evt.Id);
 
                     if (response.IsSuccessful())
                     {

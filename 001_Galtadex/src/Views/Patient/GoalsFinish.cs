@@ -389,7 +389,7 @@ namespace Galtadex.Views.Patient
 
             // The first entry whose date matches the day wins. Any later entries for the same day
             // are ignored.
-            foreach (Mood item in allMoods.Moods)//NON mi sembra che sia ordinato per data
+            foreach (var item in allMoods.Moods)//NON mi sembra che sia ordinato per data
             {
                 if (item.Date.ToString("yyyy-MM-dd") == day)
                     return item.Rating;

@@ -181,7 +181,7 @@ namespace Galtadex.Views.Patient
             // month, shown on the 31st.
             DateTime dataFineQuiz = DateTime.Today.AddDays(28);
 
-            UserModel user = AppDataUtils.GetCurrentUser();
+            var user = AppDataUtils.GetCurrentUser();
 
             string messaggio = "È passato un mese dall’ultima volta che hai risposto al questionario sul tuo stato salute. Ti invitiamo a compilarlo così al prossimo appuntamento con il tuo medico potrai discuterne i risultati insieme.";
 

@@ -229,7 +229,7 @@ namespace Galtadex.Views.Patient
                     int valDayBeforeYesterday = -1;
                     int valTwoDaysBefore = -1;
 
-                    foreach (Mood mood in serverResponse.Data.Moods)
+                    foreach (var mood in serverResponse.Data.Moods)
                     {
                         // Notes that are null, empty or a single space do not count as written.
                         if (mood.Note != null && mood.Note != "" && mood.Note != " ")

@@ -198,8 +198,8 @@ namespace Galtadex.Views.Patient.Popup
                 {
                     if (profile.Data.User.Medics[i].Status == "accepted")
                     {
-                        Medic medic = profile.Data.User.Medics[i].Medic;
-                        IndividualRelationMedic medicRel = profile.Data.User.Medics[i];
+                        var medic = profile.Data.User.Medics[i].Medic;
+                        var medicRel = profile.Data.User.Medics[i];
                         BoxAddUser box = new BoxAddUser(medic.Id, medic.Firstname, medic.Lastname, medicRel.Label);
                         box.callbackClick = OnPersonBoxClick;
                         peopleContainer.Children.Add(box);
@@ -210,8 +210,8 @@ namespace Galtadex.Views.Patient.Popup
                 {
                     if (profile.Data.User.Caregivers[i].Status == "accepted")
                     {
-                        Medic care = profile.Data.User.Caregivers[i].Caregiver;
-                        IndividualRelationCaregiver caregRel = profile.Data.User.Caregivers[i];
+                        var care = profile.Data.User.Caregivers[i].Caregiver;
+                        var caregRel = profile.Data.User.Caregivers[i];
                         BoxAddUser box = new BoxAddUser(care.Id, care.Firstname, care.Lastname, caregRel.Label);
                         box.callbackClick = OnPersonBoxClick;
                         peopleContainer.Children.Add(box);

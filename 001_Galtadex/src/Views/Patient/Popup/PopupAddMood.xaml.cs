@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Galtadex.Utils;
-using Galtadex.Utils.NetworkResponse;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -85,7 +84,7 @@ namespace Galtadex.Views.Patient.Popup
 			}
 
 			// save mood on server
-			ApiResponse response = await ApiManager.UpdateMood(
+			var response = await ApiManager.UpdateMood(
 					currentHumorStep,
 					this.MoodCommentTxt.Text,
 					this.dateSelected.ToString("yyyy-MM-dd"),

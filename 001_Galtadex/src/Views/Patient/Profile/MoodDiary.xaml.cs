@@ -34,7 +34,7 @@ namespace Galtadex.Views.Patient.Profile
                 // the server returns moods oldest first.
                 for (int i = response.Data.Moods.Count - 1; i >= 0; i--)
                 {
-                    Mood mood = response.Data.Moods[i];
+                    var mood = response.Data.Moods[i];
                     // Null, empty and single-space notes count as no note; other whitespace still
                     // produces a row.
                     if (mood.Note != null && mood.Note != "" && mood.Note != " ")

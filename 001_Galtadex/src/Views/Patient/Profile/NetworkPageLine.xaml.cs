@@ -10,7 +10,7 @@ namespace Galtadex.Views.Patient.Profile
     public partial class NetworkPageLine : ContentView
     {
         string status;
-        Medic medic;
+        Models.Medic medic;
         PatientMedic patientM;
         string completeName;
         
@@ -19,7 +19,7 @@ namespace Galtadex.Views.Patient.Profile
         /// Builds the row once from the given medic and link; later status changes on the server
         /// only show after the list is rebuilt, which the refresh message requests.
         /// </summary>
-        public NetworkPageLine(Medic _medic, PatientMedic _patientM)
+        public NetworkPageLine(Models.Medic _medic, PatientMedic _patientM)
         {
             InitializeComponent();
             medic = _medic;

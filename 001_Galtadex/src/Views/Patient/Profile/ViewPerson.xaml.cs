@@ -18,14 +18,14 @@ namespace Galtadex.Views.Patient.Profile
         /// </summary>
         string status;
         string completeName;
-        Medic medic;
+        Models.Medic medic;
         PatientMedic patientM;
 
         /// <summary>
         /// Both arguments must be non-null, and medic's first and last name too, because
         /// ToTitleCase lowercases them without a null check.
         /// </summary>
-        public ViewPerson(Medic _medic, PatientMedic _patientM)
+        public ViewPerson(Models.Medic _medic, PatientMedic _patientM)
         {
             InitializeComponent();
 

@@ -573,7 +573,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 return 0;
             }
 
-            foreach (Mood mood in allMoods.Moods)
+            foreach (var mood in allMoods.Moods)
             {
                 if (mood.Date.ToString("yyyy-MM-dd") == day)
                 {

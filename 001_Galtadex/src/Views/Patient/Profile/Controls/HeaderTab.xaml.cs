@@ -11,7 +11,7 @@ namespace Galtadex.Views.Patient.Profile.Controls
         /// Must be assigned before any tab is tapped, because the tab handlers dereference it
         /// directly.
         /// </summary>
-        public Profile profileRef;
+        public Goals profileRef;
 
         public HeaderTab()
         {

@@ -14,7 +14,7 @@ namespace Galtadex.Views.Patient.Profile.Controls
         /// right-pointing arrow; the tap handler relies on this to pick the first transition.
         /// </summary>
         bool isExpanded = false;
-        public MoodDiaryRow(Mood mood)
+        public MoodDiaryRow(Models.WS.Mood mood)
         {
             InitializeComponent();
             dateLabel.Text = mood.Date.ToString("dd-MM-yyyy");

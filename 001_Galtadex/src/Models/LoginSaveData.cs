@@ -1,0 +1,11 @@
+namespace Galtadex.Models
+{
+    public class LoginSaveData
+    {
+        public string Username { get; set; }
+
+        public string Password { get; set; }
+
+        public string Discr { get; set; }
+    }
+}
