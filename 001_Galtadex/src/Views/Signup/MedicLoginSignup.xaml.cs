@@ -38,9 +38,20 @@ namespace Galtadex.Views.Signup
 
             await App.ShowLoadingPopup();
 
-            LoginResponse response = isRegistration
-                ? await ApiManager.Signup(NameEntry.Text, SurnameEntry.Text, EmailEntry.Text, PasswordEntry.Text, null, null, null, TelEntry.Text, "medic")
-                : await ApiManager.LoginMedic(EmailEntry.Text, PasswordEntry.Text);
+            BaseResponse response;
+            LoginData data;
+            if (isRegistration)
+            {
+                SignupResponse signup = await ApiManager.Signup(NameEntry.Text, SurnameEntry.Text, EmailEntry.Text, PasswordEntry.Text, null, null, null, TelEntry.Text, "medic");
+                response = signup;
+                data = signup.Data;
+            }
+            else
+            {
+                LoginResponse login = await ApiManager.LoginMedic(EmailEntry.Text, PasswordEntry.Text);
+                response = login;
+                data = login.Data;
+            }
 
             await App.HideLoadingPopup();
 
@@ -57,9 +68,9 @@ namespace Galtadex.Views.Signup
                 return;
             }
 
-            AppDataUtils.SaveToken(response.Data.Token);
-            AppDataUtils.SaveLoginData(EmailEntry.Text, PasswordEntry.Text, response.Data.User.Discr);
-            AppDataUtils.SaveCurrentUser(response.Data.User);
+            AppDataUtils.SaveToken(data.Token);
+            AppDataUtils.SaveLoginData(EmailEntry.Text, PasswordEntry.Text, data.User.Discr);
+            AppDataUtils.SaveCurrentUser(data.User);
             await ApiManager.UpdateNotificationID();
 
             App.OpenMedicNewNavigationPageAndOther();
