@@ -5,7 +5,7 @@ namespace Phone
 {
     public static class Program
     {
-        const string Help = "commands: tap <name|text> | type <name|placeholder> <text> | pick <name> <value> | answer <button|text> | back | screen | quit";
+        const string Help = "commands: tap <name|text> | type <name|placeholder> <text> | pick <name> <value> | answer <button|text> | back | notification <id> | camera <picture file> | scan <barcode text> | screen | quit";
 
         public static void Main()
         {
@@ -40,6 +40,15 @@ namespace Phone
                                 break;
                             case "back":
                                 screen.Back();
+                                break;
+                            case "notification":
+                                screen.TapNotification(int.Parse(rest));
+                                break;
+                            case "camera":
+                                screen.Camera(rest == "" ? null : rest);
+                                break;
+                            case "scan":
+                                screen.Scan(rest);
                                 break;
                             case "screen":
                             case "":

@@ -11,10 +11,13 @@ using System.Threading;
 using Android.App;
 using Android.OS;
 using Android.Runtime;
+using Plugin.LocalNotification;
+using Plugin.Media;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
+using ZXing.Net.Mobile.Forms;
 
 namespace Phone
 {
@@ -132,6 +135,8 @@ namespace Phone
                 text.AppendLine(DescribeDialog(dialog));
             foreach (string link in links)
                 text.AppendLine("[browser] " + link);
+            foreach (NotificationRequest request in NotificationCenter.Current.PendingNotifications)
+                text.AppendLine($"[notification {request.NotificationId}] {request.NotifyTime:yyyy-MM-dd HH:mm} {request.Title}: {request.Description}");
             return text.ToString();
         });
 
@@ -411,6 +416,15 @@ namespace Phone
             }
             root.SendBackButtonPressed();
         });
+
+        /// <summary>Taps a notification of the tray by its id.</summary>
+        public void TapNotification(int id) => Run(() => NotificationCenter.Current.OnNotificationTapped(id));
+
+        /// <summary>Points the camera and the gallery at a picture file (null: the user cancels).</summary>
+        public void Camera(string pictureFile) => CrossMedia.PictureFile = pictureFile;
+
+        /// <summary>Holds a barcode with the given text in front of the camera of the scanner on the screen.</summary>
+        public void Scan(string text) => Run(() => Visible(TopPage(), new Dictionary<Element, string>()).OfType<ZXingScannerView>().First().OnBarcodeRead(text));
 
         // ---- waiting ----
 

@@ -32,7 +32,7 @@ namespace Plugin.Media
             string file = CrossMedia.PictureFile;
             if (file == null || !options.SaveToAlbum)
                 return PickPhotoAsync();
-            string album = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Galtadex", "Pictures");
+            string album = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Galtadex", "Pictures");
             Directory.CreateDirectory(album);
             string copy = Path.Combine(album, "IMG_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + Path.GetExtension(file));
             File.Copy(file, copy, true);

@@ -17,7 +17,7 @@ namespace Plugin.Settings
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(Dictionary<string, string>));
 
         static string FilePath(string fileName) =>
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Galtadex", (fileName ?? "Settings") + ".xml");
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Galtadex", (fileName ?? "Settings") + ".xml");
 
         static Dictionary<string, string> Read(string fileName)
         {

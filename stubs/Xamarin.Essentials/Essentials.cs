@@ -16,7 +16,7 @@ namespace Xamarin.Essentials
         /// <summary>Records the running version in the version history kept in the app's data folder.</summary>
         public static void Track()
         {
-            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Galtadex", "VersionTracking.txt");
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Galtadex", "VersionTracking.txt");
             string version = CurrentVersion + " (" + CurrentBuild + ")";
             if (File.Exists(file) && File.ReadAllLines(file).Contains(version))
                 return;

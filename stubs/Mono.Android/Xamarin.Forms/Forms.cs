@@ -185,7 +185,7 @@ namespace Xamarin.Forms.Platform.Android
     /// <summary>Keeps Application.Properties in a file of the app's data folder, as Android keeps them in its storage.</summary>
     public sealed class PropertiesDeserializer : IDeserializer
     {
-        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Galtadex", "PropertyStore.forms");
+        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Galtadex", "PropertyStore.forms");
 
         static DataContractSerializer Serializer => new DataContractSerializer(typeof(Dictionary<string, object>));
 
