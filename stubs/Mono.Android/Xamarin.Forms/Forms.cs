@@ -129,7 +129,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => http.GetStreamAsync(uri);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
 
         public void OpenUriAction(Uri uri) => HeadlessScreen.OpenUri(uri);
 
@@ -151,6 +151,30 @@ namespace Xamarin.Forms.Platform.Android
             double width = double.IsInfinity(widthConstraint) ? 100 : Math.Min(100, widthConstraint);
             double height = double.IsInfinity(heightConstraint) ? 20 : Math.Min(20, heightConstraint);
             return new SizeRequest(new Size(width, height));
+        }
+    }
+
+    /// <summary>The app's private storage: a folder of its data folder.</summary>
+    sealed class AppStorage : IIsolatedStorageFile
+    {
+        static string Root => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Galtadex", "files");
+
+        static string Full(string path) => Path.Combine(Root, path);
+
+        public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+            return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
         }
     }
 
