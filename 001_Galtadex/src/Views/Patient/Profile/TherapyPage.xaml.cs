@@ -1,6 +1,7 @@
 namespace Galtadex.Views.Patient.Profile
 {
     using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
 
     using System;
     using Plugin.LocalNotification;
