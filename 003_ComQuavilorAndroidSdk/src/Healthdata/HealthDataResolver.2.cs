@@ -528,6 +528,22 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 				return JNIEnv.ToLocalJniHandle (__this.SetSort (p0, p1));
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.healthdata']/class[@name='HealthDataResolver.AggregateRequest.Builder']/method[@name='setSort' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.quavilor.android.sdk.healthdata.HealthDataResolver.SortOrder']]"
+			[Register ("setSort", "(Ljava/lang/String;Lcom/quavilor/android/sdk/healthdata/HealthDataResolver$SortOrder;)Lcom/quavilor/android/sdk/healthdata/HealthDataResolver$AggregateRequest$Builder;", "GetSetSort_Ljava_lang_String_Lcom_quavilor_android_sdk_healthdata_HealthDataResolver_SortOrder_Handler")]
+			public virtual unsafe global::Com.Quavilor.Android.Sdk.Healthdata.HealthDataResolver.AggregateRequestBuilder SetSort (string p0, global::Com.Quavilor.Android.Sdk.Healthdata.HealthDataResolver.SortOrder p1)
+			{
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (native_p0);
+					__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setSort.(Ljava/lang/String;Lcom/quavilor/android/sdk/healthdata/HealthDataResolver$SortOrder;)Lcom/quavilor/android/sdk/healthdata/HealthDataResolver$AggregateRequest$Builder;", this, __args);
+					return global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.HealthDataResolver.AggregateRequestBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			/// <summary>
 			/// Callback slots filled on first registration, following the same pattern as the
 			/// handlers above.

@@ -5,7 +5,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
 	public partial class HealthDataResolver
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.quavilor.android.sdk.healthdata']/class[@name='HealthDataResolver.AggregateResult']"
-		public partial class AggregateResult : global::Com.Quavilor.Android.Sdk.Healthdata.HealthDataResolver.HealthResultHolderBaseResult, global::Java.IO.ICloseable, global::Java.Lang.IIterable
+		public partial class AggregateResult : global::Com.Quavilor.Android.Sdk.Healthdata.HealthResultHolderBaseResult, global::Java.IO.ICloseable, global::Java.Lang.IIterable
 		{
 			/// <summary>
 			/// Binds this wrapper to the Java class HealthDataResolver$AggregateResult. Every
@@ -70,6 +70,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
 				}
 			}
 
+			static global::System.Delegate cb_getDataType, cb_getResultCursor, cb_close, cb_iterator;
 #pragma warning disable 0169
 			/// <summary>
 			/// Builds the native callback delegate once and caches it. Every Java call to

@@ -44,7 +44,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
 
 
 
-        public override IDataResolver IDataResolver
+        public override unsafe IDataResolver IDataResolver
         {
             [global::Android.Runtime.Register("getIDataResolver", "()Lcom/quavilor/android/sdk/healthdata/IDataResolver;", "GetGetIDataResolverHandler")]
             get
@@ -60,7 +60,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
             }
         }
 
-        public override IDataWatcher IDataWatcher
+        public override unsafe IDataWatcher IDataWatcher
         {
             [global::Android.Runtime.Register("getIDataWatcher", "()Lcom/quavilor/android/sdk/healthdata/IDataWatcher;", "GetGetIDataWatcherHandler")]
             get
@@ -73,7 +73,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
             }
         }
 
-        public override IDeviceManager IDeviceManager
+        public override unsafe IDeviceManager IDeviceManager
         {
             [global::Android.Runtime.Register("getIDeviceManager", "()Lcom/quavilor/android/sdk/healthdata/IDeviceManager;", "GetGetIDeviceManagerHandler")]
             get
@@ -90,7 +90,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
         /// A primitive boolean result needs no reference handling, since no JNI object reference is
         /// created.
         /// </summary>
-        public override bool IsKeyAccessible
+        public override unsafe bool IsKeyAccessible
         {
             [global::Android.Runtime.Register("isKeyAccessible", "()Z", "GetIsKeyAccessibleHandler")]
             get
@@ -101,7 +101,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
             }
         }
 
-        public override global::Android.OS.Bundle UserProfile
+        public override unsafe global::Android.OS.Bundle UserProfile
         {
             [global::Android.Runtime.Register("getUserProfile", "()Landroid/os/Bundle;", "GetGetUserProfileHandler")]
             get

@@ -116,7 +116,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// every conversion uses DoNotTransfer and none of them are deleted here. A null handle
 		/// becomes a null string or a null object.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_AggregateData2_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_AggregateRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -168,7 +167,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// The result is returned to Java as a new local reference from ToLocalJniHandle. A null
 		/// result is returned as zero.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_AggregateData_Lcom_quavilor_android_sdk_internal_healthdata_AggregateRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -208,7 +206,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// Borrowed Java arguments are converted with DoNotTransfer and are not released here.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_DeleteData2_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_DeleteRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -250,7 +247,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// The returned receiver goes back to Java as a fresh local reference, or as zero if it is
 		/// null.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_DeleteData_Lcom_quavilor_android_sdk_internal_healthdata_DeleteRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -288,7 +284,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The Intent returned by the managed peer is passed to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_DeleteDataWithPermission_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_DeleteRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -338,7 +333,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// Borrowed Java arguments are converted with DoNotTransfer.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_InsertData2_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_InsertRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -379,7 +373,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The result is returned to Java as a new local reference, or as zero if it is null.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_InsertData_Lcom_quavilor_android_sdk_internal_healthdata_InsertRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -417,7 +410,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The managed Intent is handed back to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_InsertDataWithPermission_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_InsertRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -462,7 +454,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// Borrowed Java arguments are converted with DoNotTransfer.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_ReadData2_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_ReadRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -503,7 +494,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The result is returned to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_ReadData_Lcom_quavilor_android_sdk_internal_healthdata_ReadRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -541,7 +531,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The managed Intent is handed back to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_ReadDataWithPermission_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_ReadRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -588,7 +577,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// Each of the five borrowed Java strings is copied into a managed string. A null handle
 		/// gives null.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_RequestBlobTransferChannel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -653,7 +641,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// The three borrowed strings are copied, and the descriptor is returned to Java as a new
 		/// local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_RequestFileDescriptor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -703,7 +690,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// Borrowed Java arguments are converted with DoNotTransfer.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static void n_UpdateData2_Ljava_lang_String_Lcom_quavilor_android_sdk_internal_healthdata_HealthResultReceiver_Lcom_quavilor_android_sdk_internal_healthdata_UpdateRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -744,7 +730,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The result is returned to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_UpdateData_Lcom_quavilor_android_sdk_internal_healthdata_UpdateRequestImpl_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -783,7 +768,6 @@ namespace Com.Quavilor.Android.Sdk.Healthdata {
 		/// <summary>
 		/// The managed peer's binder is handed back to Java as a new local reference.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Healthdata.IDataResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

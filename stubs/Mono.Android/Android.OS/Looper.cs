@@ -77,6 +77,10 @@ namespace Android.OS
 
         public Handler(Looper looper) => this.looper = looper;
 
+        protected Handler(IntPtr javaReference, Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
         public bool Post(Action action)
         {
             looper.Enqueue(action);

@@ -55,7 +55,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Database
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 
-        public override int Count {
+        public override unsafe int Count {
             [global::Android.Runtime.RegisterAttribute ("getCount", "()I", "")]
             get {
                 return _members.InstanceMethods.InvokeAbstractInt32Method ("getCount.()I", this, null);
