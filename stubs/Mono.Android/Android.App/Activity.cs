@@ -20,6 +20,7 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
     {
+        public string Name { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
         public string Theme { get; set; }

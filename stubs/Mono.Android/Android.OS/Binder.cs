@@ -34,8 +34,6 @@ namespace Android.OS
 
     public interface IParcelable : IJavaObject
     {
-        int DescribeContents();
-        void WriteToParcel(Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
     }
 
     public interface IParcelableCreator : IJavaObject

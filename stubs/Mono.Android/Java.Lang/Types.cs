@@ -33,7 +33,6 @@ namespace Java.Lang
 
     public interface IIterable : IJavaObject
     {
-        Java.Util.IIterator Iterator();
     }
 }
 
@@ -41,9 +40,6 @@ namespace Java.Util
 {
     public interface IIterator : IJavaObject
     {
-        bool HasNext { get; }
-        Java.Lang.Object Next();
-        void Remove();
     }
 }
 
@@ -51,6 +47,5 @@ namespace Java.IO
 {
     public interface ICloseable : IJavaObject
     {
-        void Close();
     }
 }
