@@ -5,7 +5,7 @@ namespace Phone
 {
     public static class Program
     {
-        const string Help = "commands: tap <name|text> | type <name|placeholder> <text> | pick <name> <value> | answer <button|text> | back | notification <id> | camera <picture file> | scan <barcode text> | screen | quit";
+        const string Help = "commands: tap <name|text> | type <name|placeholder> <text> | pick <name> <value> | answer <button|text> | back | notification <id> | camera <picture file> | contacts <file> | scan <barcode text> | screen | quit";
 
         public static void Main()
         {
@@ -46,6 +46,9 @@ namespace Phone
                                 break;
                             case "camera":
                                 screen.Camera(rest == "" ? null : rest);
+                                break;
+                            case "contacts":
+                                screen.Contacts(rest);
                                 break;
                             case "scan":
                                 screen.Scan(rest);

@@ -46,6 +46,7 @@ namespace Phone
                 .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             HeadlessScreen.Clear();
             HeadlessScreen.UriOpened += OnUriOpened;
+            Android.Content.Context.ActivityStarted += OnActivityStarted;
             AndroidEnvironment.UnhandledExceptionRaiser += OnUnhandled;
             using (var ready = new ManualResetEventSlim())
             {
@@ -66,13 +67,16 @@ namespace Phone
             });
         }
 
-        void OnUriOpened(Uri uri) => links.Add(uri.ToString());
+        void OnUriOpened(Uri uri) => links.Add("[browser] " + uri);
+
+        void OnActivityStarted(Android.Content.Intent intent) => links.Add($"[activity] {intent.Action} {intent.Data}");
 
         void OnUnhandled(object sender, RaiseThrowableEventArgs e) => errors.Add(e.Exception);
 
         public void Dispose()
         {
             HeadlessScreen.UriOpened -= OnUriOpened;
+            Android.Content.Context.ActivityStarted -= OnActivityStarted;
             AndroidEnvironment.UnhandledExceptionRaiser -= OnUnhandled;
             Looper.MainLooper.Quit();
             thread.Join(5000);
@@ -134,7 +138,7 @@ namespace Phone
             foreach (object dialog in HeadlessScreen.Dialogs)
                 text.AppendLine(DescribeDialog(dialog));
             foreach (string link in links)
-                text.AppendLine("[browser] " + link);
+                text.AppendLine(link);
             foreach (NotificationRequest request in NotificationCenter.Current.PendingNotifications)
                 text.AppendLine($"[notification {request.NotificationId}] {request.NotifyTime:yyyy-MM-dd HH:mm} {request.Title}: {request.Description}");
             return text.ToString();
@@ -249,6 +253,19 @@ namespace Phone
             return line.ToString();
         }
 
+        /// <summary>What a touch on the element reaches: the element or the nearest parent that takes taps (a list's row last).</summary>
+        static Element TapTarget(Element element)
+        {
+            for (Element e = element; e != null && !(e is Page); e = e.Parent)
+            {
+                if (e is VisualElement visual && !visual.IsEnabled)
+                    return null;
+                if (Tappable(e) || (e is Cell && e.Parent is ListView))
+                    return e;
+            }
+            return null;
+        }
+
         static bool Tappable(Element element) =>
             element is Button || element is IButtonController || element is Switch || element is CheckBox
             || (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any());
@@ -282,34 +299,28 @@ namespace Phone
                 tabs.CurrentPage = tab;
                 return;
             }
-            Element element = Find(target);
-            for (Element e = element; e != null; e = e.Parent)
+            switch (Find(target, e => TapTarget(e) != null) is Element found ? TapTarget(found) : null)
             {
-                switch (e)
-                {
-                    case Button button:
-                        ((IButtonController)button).SendClicked();
-                        return;
-                    case IButtonController controller:
-                        controller.SendClicked();
-                        return;
-                    case Switch toggle:
-                        toggle.IsToggled = !toggle.IsToggled;
-                        return;
-                    case CheckBox check:
-                        check.IsChecked = !check.IsChecked;
-                        return;
-                    case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().Any():
-                        foreach (TapGestureRecognizer recognizer in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
-                            recognizer.SendTapped(view);
-                        return;
-                    case Cell cell when cell.Parent is ListView list:
-                        int index = ((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(cell.BindingContext);
-                        list.NotifyRowTapped(index, cell);
-                        return;
-                    case Page _:
-                        throw new InvalidOperationException($"\"{target}\" takes no taps:\n" + Render());
-                }
+                case Button button:
+                    ((IButtonController)button).SendClicked();
+                    break;
+                case IButtonController controller:
+                    controller.SendClicked();
+                    break;
+                case Switch toggle:
+                    toggle.IsToggled = !toggle.IsToggled;
+                    break;
+                case CheckBox check:
+                    check.IsChecked = !check.IsChecked;
+                    break;
+                case Cell cell:
+                    var list = (ListView)cell.Parent;
+                    list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGlobalIndexOfItem(cell.BindingContext), cell);
+                    break;
+                case View view:
+                    foreach (TapGestureRecognizer recognizer in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+                        recognizer.SendTapped(view);
+                    break;
             }
         });
 
@@ -422,6 +433,9 @@ namespace Phone
 
         /// <summary>Points the camera and the gallery at a picture file (null: the user cancels).</summary>
         public void Camera(string pictureFile) => CrossMedia.PictureFile = pictureFile;
+
+        /// <summary>Fills the phone's address book from a file: one contact a line, "given name;family name;phone;e-mail".</summary>
+        public void Contacts(string file) => Android.Provider.ContactsContract.Load(file);
 
         /// <summary>Holds a barcode with the given text in front of the camera of the scanner on the screen.</summary>
         public void Scan(string text) => Run(() => Visible(TopPage(), new Dictionary<Element, string>()).OfType<ZXingScannerView>().First().OnBarcodeRead(text));

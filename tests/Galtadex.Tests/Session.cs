@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using GaltadexServer;
+using Microsoft.AspNetCore.Builder;
+using Phone;
+using Plugin.LocalNotification;
+using Plugin.Media;
+using Rg.Plugins.Popup.Services;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Galtadex.Tests
+{
+    /// <summary>One run of the app as the tests use it: the backend stand-in on a free loopback port, a fresh data
+    /// folder, and the phone with the app started from its launcher activity.</summary>
+    public sealed class Session : IDisposable
+    {
+        readonly string data = Path.Combine(Path.GetTempPath(), "galtadex-tests", Guid.NewGuid().ToString("N"));
+
+        public WebApplication Server { get; }
+
+        public Store Store { get; }
+
+        public Screen Screen { get; private set; }
+
+        public Session()
+        {
+            Directory.CreateDirectory(data);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+            Server = Program.Start().GetAwaiter().GetResult();
+            Store = Server.StoreOf();
+            Environment.SetEnvironmentVariable("GALTADEX_BASE_URL", Server.Urls.First().TrimEnd('/'));
+            PopupNavigation.Instance.PopAllAsync().Wait();
+            NotificationCenter.Current.CancelAll();
+            CrossMedia.PictureFile = null;
+            Screen = Screen.Launch();
+        }
+
+        /// <summary>Closes the app and starts it again on the same phone: the data folder and the server stay.</summary>
+        public void Restart()
+        {
+            Screen.Dispose();
+            PopupNavigation.Instance.PopAllAsync().Wait();
+            Screen = Screen.Launch();
+        }
+
+        /// <summary>From the first page through the patient and caregiver login to the home of the user's role.</summary>
+        public void Login(string email, string password)
+        {
+            Screen.WaitFor("== FirstPage");
+            Screen.Tap("Accedi");
+            Screen.WaitFor("== UserCaregiverLogin");
+            Screen.Type("EmailEntry", email);
+            Screen.Type("PasswordEntry", password);
+            Screen.Tap("Accedi");
+        }
+
+        public void Dispose()
+        {
+            Screen.Dispose();
+            Server.StopAsync().Wait();
+            Server.DisposeAsync().AsTask().Wait();
+            Directory.Delete(data, true);
+        }
+    }
+}
