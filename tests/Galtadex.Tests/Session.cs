@@ -28,7 +28,7 @@ namespace Galtadex.Tests
         {
             Directory.CreateDirectory(data);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
-            Server = Program.Start().GetAwaiter().GetResult();
+            Server = GaltadexServer.Program.Start().GetAwaiter().GetResult();
             Store = Server.StoreOf();
             Environment.SetEnvironmentVariable("GALTADEX_BASE_URL", Server.Urls.First().TrimEnd('/'));
             PopupNavigation.Instance.PopAllAsync().Wait();
