@@ -182,7 +182,8 @@ namespace Phone
             switch (element)
             {
                 case ListView list:
-                    return ((ITemplatedItemsView<Cell>)list).TemplatedItems.Cast<Cell>().Select(c => c is ViewCell v ? (Element)v.View : c).Where(c => c != null).ToList();
+                    return new[] { list.HeaderElement }.Concat(((ITemplatedItemsView<Cell>)list).TemplatedItems.Cast<Cell>().Select(c => c is ViewCell v ? (Element)v.View : c))
+                        .Concat(new[] { list.FooterElement }).Where(c => c != null).ToList();
                 case ViewCell cell:
                     return cell.View == null ? new Element[0] : new Element[] { cell.View };
                 case NavigationPage _:

@@ -26,6 +26,7 @@ namespace Galtadex.Views.Signup
                 return;
             }
 
+            App.CurrentUser = user;
             if (user.Discr == "patient")
             {
                 App.OpenNewNavigationPageAndOther();
