@@ -2,11 +2,9 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PancakeView;
-using Galtadex.Controls.ControlObjects;
 
 namespace Galtadex.Controls
 {
-    [global::Xamarin.Forms.Xaml.XamlFilePath("Controls/DrugImageTypeBox.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class DrugImageTypeBox : ContentView
     {

@@ -19,11 +19,10 @@ namespace Galtadex.Controls
         {
             InitializeComponent();
 
-            // Overrides the XAML defaults: the calendar is shown and the profile icon hidden,
-            // while help, notify and settings keep their hidden state from the markup.
+            // Overrides the XAML defaults: the calendar is shown, and medics and caregivers get
+            // their notifications and settings; help waits for ShowHelpIcon.
             imgCalendar.IsVisible = true;
-            imgProfile.IsVisible = false;
-            imgSettings.IsVisible = false;
+            imgNotify.IsVisible = imgSettings.IsVisible = AppDataUtils.GetCurrentUser()?.Discr != "patient";
 
         }
 
@@ -56,6 +55,10 @@ namespace Galtadex.Controls
             if (HelpButtonTapped != null)
             {
                 HelpButtonTapped(sender, e);
+            }
+            else
+            {
+                CheckActivitiesInserted();
             }
         }
 
@@ -107,7 +110,7 @@ namespace Galtadex.Controls
 
         public void ShowHelpIcon()
         {
-
+            helpIcon.IsVisible = true;
         }
 
         void OpenNotifyMedic(object sender, EventArgs e)

@@ -23,7 +23,7 @@ namespace Galtadex.Controls
             timeLabel.Text = evt.Date.ToString("HH:mm");
             // The file name must match an embedded resource, e.g. "drug" loads
             // Galtadex.Assets.images.medicinePill.png.
-            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageNameForEventType(evt.Type)}.png", null);
+            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageNameForEventType(evt.Type)}.png");
         }
 
         private string GetImageNameForEventType(string eventType)

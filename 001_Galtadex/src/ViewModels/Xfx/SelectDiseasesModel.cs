@@ -16,7 +16,7 @@ namespace Galtadex.ViewModels.Xfx
         #region Bindable properties
         public static readonly BindableProperty DrugsNameProperty =
             BindableProperty.Create(nameof(DrugsName), typeof(string),
-                typeof(Views.Signup.SelectDiseases), null, Xamarin.Forms.BindingMode.TwoWay, null, DrugsNamePropertyChanged);
+                typeof(SelectDiseasesModel), null, Xamarin.Forms.BindingMode.TwoWay, null, DrugsNamePropertyChanged);
         /// <summary>
         /// Runs on every DrugsName change and reloads the whole pathology list each time. The new
         /// text is not sent to the server.
@@ -51,7 +51,7 @@ namespace Galtadex.ViewModels.Xfx
         }
         public static readonly BindableProperty DrugsSuggestionsProperty =
             BindableProperty.Create(nameof(DrugsSuggestions), typeof(System.Collections.ObjectModel.ObservableCollection<string>),
-                typeof(Views.Signup.SelectDiseases), (new System.Collections.ObjectModel.ObservableCollection<string>()), Xamarin.Forms.BindingMode.TwoWay);
+                typeof(SelectDiseasesModel), (new System.Collections.ObjectModel.ObservableCollection<string>()), Xamarin.Forms.BindingMode.TwoWay);
 
         public System.Collections.ObjectModel.ObservableCollection<string> DrugsSuggestions
         {
@@ -83,7 +83,7 @@ namespace Galtadex.ViewModels.Xfx
 
         public override void ValidateProperty([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
-            IsValid = Errors.Any();
+            IsValid = !Errors.Any();
             RaiseErrorsChanged(propertyName);
         }
     }

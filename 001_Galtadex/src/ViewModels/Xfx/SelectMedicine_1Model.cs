@@ -6,26 +6,20 @@ using Xamarin.Forms;
 
 namespace Galtadex.ViewModels.Xfx
 {
-    class SelectMedicine_1Model : XfxBaseViewModel, INotifyPropertyChanged
+    class SelectMedicine_1Model : XfxBaseViewModel
     {
         #region INotifyPropertyChanged methods
-        public event PropertyChangedEventHandler PropertyChanged;
         private void NotifyPropertyChanged(string propertyName)
         {
-            if (PropertyChanged != null)
-            {
-                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
+            OnPropertyChanged(propertyName);
         }
 
         #endregion
         #region Bindable properties
-        public BindableProperty DrugsNameProperty
-        {
-            get => BindableProperty.Create(nameof(DrugsName), typeof(string),
-                typeof(Views.Signup.SelectMedicine_1), null, Xamarin.Forms.BindingMode.TwoWay, null, DrugsNamePropertyChanged);
-            set => SetValue(DrugsNameProperty, value);
-        }
+        public static readonly BindableProperty DrugsNameProperty =
+            BindableProperty.Create(nameof(DrugsName), typeof(string),
+                typeof(SelectMedicine_1Model), null, Xamarin.Forms.BindingMode.TwoWay, null,
+                (bindable, oldvalue, newvalue) => ((SelectMedicine_1Model)bindable).DrugsNamePropertyChanged(bindable, oldvalue, newvalue));
         public bool isReadOnly = false;
         private int previusNum = 0;
         private string lastFilterStr = "";
@@ -76,8 +70,8 @@ namespace Galtadex.ViewModels.Xfx
                         }
 
                     }
-                    // Assigns a new collection instead of changing the bound one, then raises this
-                    // class's own PropertyChanged for it.
+                    // Assigns a new collection instead of changing the bound one, then raises
+                    // PropertyChanged for it.
                     DrugsSuggestions = new System.Collections.ObjectModel.ObservableCollection<string>(list);
                     forceUpdateBinding();
                 }
@@ -98,7 +92,7 @@ namespace Galtadex.ViewModels.Xfx
         }
         public static readonly BindableProperty DrugsSuggestionsProperty =
             BindableProperty.Create(nameof(DrugsSuggestions), typeof(System.Collections.ObjectModel.ObservableCollection<string>),
-                typeof(Views.Signup.SelectMedicine_1), (new System.Collections.ObjectModel.ObservableCollection<string>()), Xamarin.Forms.BindingMode.TwoWay);
+                typeof(SelectMedicine_1Model), (new System.Collections.ObjectModel.ObservableCollection<string>()), Xamarin.Forms.BindingMode.TwoWay);
 
         public System.Collections.ObjectModel.ObservableCollection<string> DrugsSuggestions
         {
@@ -128,7 +122,7 @@ namespace Galtadex.ViewModels.Xfx
 
         public override void ValidateProperty([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
-            IsValid = Errors.Any();
+            IsValid = !Errors.Any();
             RaiseErrorsChanged(propertyName);
         }
     }

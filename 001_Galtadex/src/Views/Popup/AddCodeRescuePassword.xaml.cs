@@ -20,10 +20,10 @@ namespace Galtadex.Views.Popup {
 			// The icon shows the state to switch to: the plain eye while hidden, the slashed eye
 			// while visible.
 			if (PasswordEntry.IsPassword) {
-				eyeImage.Source = ImageSource.FromResource ("Galtadex.Assets.images.iconShowPassword.png", null);
+				eyeImage.Source = ImageSource.FromResource ("Galtadex.Assets.images.iconShowPassword.png");
 			}
 			else {
-				eyeImage.Source = ImageSource.FromResource ("Galtadex.Assets.images.iconShowPasswordSlash.png", null);
+				eyeImage.Source = ImageSource.FromResource ("Galtadex.Assets.images.iconShowPasswordSlash.png");
 			}			
 		}
 		

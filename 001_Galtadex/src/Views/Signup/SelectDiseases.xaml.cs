@@ -110,7 +110,7 @@ namespace Galtadex.Views.Signup
             // Outside the registration flow, going back also opens medicine selection in a new
             // navigation page.
             if (!isAfterRegistration)
-                App.OpenNewNavigationPageAndOther(new SelectMedicineSinglePage(isAfterRegistration: false));
+                App.OpenNewNavigationPageAndOther(new SelectMedicineSinglePage(_isInRegistration: false));
         }
 
         private async void SavePathologies()
@@ -242,7 +242,7 @@ namespace Galtadex.Views.Signup
                 // returns there; otherwise the flow continues to medicine selection.
                 if (isAfterRegistration)
                     await Navigation.PopAsync();
-                else await Application.Current.MainPage.Navigation.PushAsync(new SelectMedicineSinglePage(isAfterRegistration: !isAfterRegistration));
+                else await Application.Current.MainPage.Navigation.PushAsync(new SelectMedicineSinglePage(_isInRegistration: !isAfterRegistration));
             }
             else
             {
@@ -253,7 +253,7 @@ namespace Galtadex.Views.Signup
         private async void OnSkipClick(object sender, EventArgs e)
         {
             // Skipping goes straight to medicine selection without sending anything.
-            await Application.Current.MainPage.Navigation.PushAsync(new SelectMedicineSinglePage(isAfterRegistration: !isAfterRegistration));
+            await Application.Current.MainPage.Navigation.PushAsync(new SelectMedicineSinglePage(_isInRegistration: !isAfterRegistration));
         }
 
         private async void OnBottomButtonClick(object sender, EventArgs e)

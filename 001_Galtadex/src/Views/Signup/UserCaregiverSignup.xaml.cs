@@ -225,16 +225,17 @@ namespace Galtadex.Views.Signup
 
             if (PasswordEntry.IsPassword)
             {
-                eyeImage.Source = ImageSource.FromResource("Galtadex.Assets.images.iconShowPassword.png", null);
+                eyeImage.Source = ImageSource.FromResource("Galtadex.Assets.images.iconShowPassword.png");
             }
             else
             {
-                eyeImage.Source = ImageSource.FromResource("Galtadex.Assets.images.iconShowPasswordSlash.png", null);
+                eyeImage.Source = ImageSource.FromResource("Galtadex.Assets.images.iconShowPasswordSlash.png");
             }
         }
 
         async void OpenTermsPage(object sender, EventArgs e)
         {
+            await PopupNavigation.Instance.PushAsync(new PrivacyPolicy(), true);
         }
 
         bool ValidateEmail(string email)

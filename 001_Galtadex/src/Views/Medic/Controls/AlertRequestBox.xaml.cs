@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Galtadex.Views.Medic.Controls
 {
-	[XamlFilePath("Views/Medic/Controls/AlertRequestBox.xaml")]
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AlertRequestBox : ContentView
 	{

@@ -33,7 +33,7 @@ namespace Galtadex.Views.Patient.Profile
 
         async void AddDiagnosisClick(object sender, EventArgs e)
         {
-            App.CloseAndOpenPage(this, new Signup.SelectDiseases(fromEdit: true));
+            App.CloseAndOpenPage(this, new Signup.SelectDiseases(_isAfterRegistration: true));
         }
     }
 }
