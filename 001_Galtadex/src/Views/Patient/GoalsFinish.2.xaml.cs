@@ -478,13 +478,13 @@ namespace Galtadex.Views.Patient
 
 			BoxNewsHomepage boxNotification = new BoxNewsHomepage();
 			// ToTitleCase calls ToLower on the first name, so a null Firstname throws here.
-			boxNotification.SetText("Molto bene " + ToTitleCase(user.Firstname) + "! Hai raggionto il livello " + levelNum.ToString() + " nella categoria " + categoryName, "");
+			boxNotification.SetText("Molto bene " + ToTitleCase(user.Firstname) + "! Hai raggiunto il livello " + levelNum.ToString() + " nella categoria " + categoryName, "");
 			// Home-page news box is sent through MessagingCenter on the App instance under
 			// "AddGoalNotificEvent"; subscribers must use the same sender type and message name.
 			MessagingCenter.Send((App)Application.Current, "AddGoalNotificEvent", boxNotification);
 
 			// Local NOT
-			string desc = "Molto bene " + ToTitleCase(user.Firstname) + "! Hai raggionto il livello " + levelNum.ToString() + " nella categoria " + categoryName;
+			string desc = "Molto bene " + ToTitleCase(user.Firstname) + "! Hai raggiunto il livello " + levelNum.ToString() + " nella categoria " + categoryName;
 
 			// No NotificationId is set here, unlike the badge notification, so the library's
 			// default id applies.

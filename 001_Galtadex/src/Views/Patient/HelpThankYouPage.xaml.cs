@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using Galtadex.Models;
 using Galtadex.Models.WS;
-using Galtadex.Resources;
 using Galtadex.Utils;
 using Galtadex.Views.Patient.Profile.Controls;
 using Plugin.LocalNotification;

@@ -1,5 +1,4 @@
 using System;
-using Galtadex.Extensions;
 using Galtadex.Interfaces;
 using Galtadex.Models;
 using Galtadex.Models.WS;

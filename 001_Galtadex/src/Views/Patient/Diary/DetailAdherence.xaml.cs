@@ -369,7 +369,7 @@ namespace Galtadex.Views.Patient.Diary
 
             var entries = new[]
             {
-                    new Entry(val)
+                    new Microcharts.Entry(val)
                     {
                         Color = textColor
                   }

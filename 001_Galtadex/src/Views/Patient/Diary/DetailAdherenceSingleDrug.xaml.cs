@@ -9,7 +9,6 @@ using Galtadex.Views.Patient.Diary.Controls;
 using Microcharts;
 using Microcharts.Forms;
 using Syncfusion.Licensing;
-using Syncfusion.Pdf;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,4 @@
 using Galtadex.Controls;
-using Galtadex.Views.NoticeBoard;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -7,7 +6,6 @@ using SkiaSharp;
 using Microcharts;
 using Plugin.LocalNotification;
 using Galtadex.Models;
-using Galtadex.Services.Database;
 
 namespace Galtadex.Views.Patient.MoodAdherence
 {

@@ -1,4 +1,3 @@
-using Galtadex.Extensions;
 using Galtadex.Models.WS;
 using System;
 using Xamarin.Forms;

@@ -1,4 +1,3 @@
-using Galtadex.Extensions;
 using Galtadex.Models;
 using Galtadex.Utils;
 using Rg.Plugins.Popup.Services;
@@ -31,7 +30,7 @@ namespace Galtadex.Views.Patient.Profile.Controls
             descrTxt.Text = description;
             // The badge type picks the embedded image, for example "mood" gives
             // Galtadex.Assets.images.iconBadgeMood.png.
-            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageForType(badgeType)}.png", null);
+            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageForType(badgeType)}.png");
         }
 
         string GetImageForType(string badgeType)

@@ -20,7 +20,7 @@ namespace Galtadex.Views.Patient.Profile.Controls
             descrTxt.Text = description;
             // The resource name must match an embedded image, e.g. "mood" gives
             // Galtadex.Assets.images.iconBadgeMood.png.
-            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageForType(badgeType)}.png", null);
+            img.Source = ImageSource.FromResource($"Galtadex.Assets.images.{GetImageForType(badgeType)}.png");
         }
 
         /// <summary>
