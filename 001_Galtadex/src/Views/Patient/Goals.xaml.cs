@@ -1,8 +1,10 @@
 using System;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace Galtadex.Views.Patient
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Goals : ContentPage
     {
         int currentSelction;
