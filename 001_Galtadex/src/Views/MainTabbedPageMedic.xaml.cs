@@ -1,3 +1,4 @@
+using Galtadex.Views.Patient;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -12,6 +13,15 @@ namespace Galtadex.Views
         public MainTabbedPageMedic()
         {
             InitializeComponent();
+
+            MessagingCenter.Subscribe<App>(this, "OpenNotificationsMedicPageEvent", (sender) =>
+            {
+                CurrentPage = notificationsPage;
+            });
+            MessagingCenter.Subscribe<App>(this, "OpenCalendarEventMedic", async (sender) =>
+            {
+                await Navigation.PushAsync(new Calendar());
+            });
         }
     }
 }

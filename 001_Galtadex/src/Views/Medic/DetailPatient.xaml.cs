@@ -9,7 +9,7 @@ using Galtadex.Utils;
 using Galtadex.Models.WS;
 using Galtadex.Models;
 using System.Globalization;
-using Galtadex.Views.Caregiver;
+using Entry = Microcharts.Entry;
 using Galtadex.Views.Patient.Profile.Controls;
 
 namespace Galtadex.Views.Medic
@@ -224,7 +224,7 @@ namespace Galtadex.Views.Medic
             }
             else
             {
-                var answer = await DisplayAlert("Errore", "Si è verificato un errore nel recuperare i dati relativi all'umore, riprovare a breve", "CHIUDI");
+                await DisplayAlert("Errore", "Si è verificato un errore nel recuperare i dati relativi all'umore, riprovare a breve", "CHIUDI");
             }
 
 
@@ -286,7 +286,7 @@ namespace Galtadex.Views.Medic
             }
             else
             {
-                var answer = await Application.Current.MainPage.DisplayAlert("Errore", "Si è verificato un errore nel recuperare i dati relativi all'aderenza, riprovare a breve", "CHIUDI");
+                await Application.Current.MainPage.DisplayAlert("Errore", "Si è verificato un errore nel recuperare i dati relativi all'aderenza, riprovare a breve", "CHIUDI");
             }
         }
 

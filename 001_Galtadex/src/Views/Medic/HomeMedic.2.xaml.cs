@@ -1,11 +1,8 @@
 using Forms9Patch;
 using Galtadex.Models;
 using Galtadex.Services;
-using Galtadex.Views.Common;
-using Galtadex.Views.Common.Auth;
 using Galtadex.Views.Medic.Controls;
 using Galtadex.Views.Patient;
-using Galtadex.Views.Patient.Controls;
 using Galtadex.Views.Patient.Diary;
 using Rg.Plugins.Popup.Extensions;
 using Syncfusion.SfDataGrid.XForms;

@@ -873,18 +873,23 @@ namespace Galtadex.Views.Medic
             {
                 var popup = new Popup.FilterListDiseases();
                 popup.FillPathologies(response.Data, true);
-                popup.FilterButtonTapped += () =>
+                popup.FilterButtonTapped += async () =>
                 {
-                    var filteredResult = popup.GetNewDataFiltered();
+                    List<string> diseases = popup.GetSelected();
+                    List<User> accepted = medicProfile.Medics.Where(m => m.Status == "accepted").Select(m => m.Patient).ToList();
 
-                    // Navigation happens only when both a therapeutic area and a disease are
-                    // chosen; -1 means no selection.
-                    if (filteredResult != null && popup.TherapeuticAreaSelectedId > -1 && popup.DiseaseSelectedId > -1)
+                    // A patient matches only if every selected diagnosis name appears among their
+                    // pathologies; the popup is closed before the alert or the results page.
+                    await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
+                    if (!accepted.Any(p => diseases.All(name => p.Pathologies.Any(pp => pp.Name == name))))
                     {
-                        ResultFiltered result = new ResultFiltered();
-                        result.FilterByDisease(filteredResult, popup.DiseaseSelectedId);
-                        Navigation.PushAsync(result);
+                        await DisplayAlert("Nessun risultato", "Non ci sono pazienti con le diagnosi selezionate", "CHIUDI");
+                        return;
                     }
+
+                    ResultFiltered result = new ResultFiltered();
+                    result.FilterByPathologies(diseases, accepted);
+                    await Navigation.PushAsync(result);
                 };
 
                 await Rg.Plugins.Popup.Services.PopupNavigation.PushAsync(popup);

@@ -5,6 +5,14 @@ using PanCardView.Controls;
 
 namespace Galtadex.Views.Medic {
     public partial class HomeMedic : ContentPage {
+        global::Galtadex.Controls.Header header;
+        CoverFlowView alertsContainer;
+        Label labelName, pendingPatientsStripLabel, pendingPatientsTitle, patientsLowAdherence, patientsLowAdherenceLabel, patientsLowMood, patientsLowMoodLabel, tiPrendiCuraLabel, tiPrendiCuraEmptyLabel;
+        StackLayout pendingPatientsStrip, pendingContainer, pendingPatientsBottomLine, patientsContainer, SummaryMedic, SummaryCaregiver, patientsFiltered;
+        global::Xamarin.Forms.PancakeView.PancakeView searchPatientFrame;
+        Entry searchEntry;
+        global::Galtadex.Views.Patient.Diary.DiaryTopSelector topSelector;
+        global::Galtadex.Controls.Button showAllPatientsButton, searchForDiagnosisButton;
 
         private void InitializeComponent() {
             Style FindStyle(string key) {
@@ -21,7 +29,7 @@ namespace Galtadex.Views.Medic {
                     Setters = {
                         new Setter { Property = Frame.CornerRadiusProperty, Value = 20f },
                         new Setter { Property = Frame.BorderColorProperty, Value = Color.FromHex("#bfbfbf") },
-                        new Setter { Property = Layout.PaddingProperty, Value = new Thickness(20) }
+                        new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(20) }
                     }
                 } }
             };
@@ -151,7 +159,9 @@ namespace Galtadex.Views.Medic {
                 Margin = new Thickness(0, 15, 0, 5)
             };
             pendingPatientsContainer.Children.Add(pendingPatientsBottomLine);
+            sectionContent.Children.Add(pendingPatientsContainer);
 
+            SummaryMedic = new StackLayout();
             var patientsHeader = new StackLayout {
                 Orientation = StackOrientation.Horizontal,
                 Margin = new Thickness(0, 0, 0, 15)
@@ -185,19 +195,17 @@ namespace Galtadex.Views.Medic {
             };
             orderContainer.Children.Add(filterImage);
             patientsHeader.Children.Add(orderContainer);
-            pendingPatientsContainer.Children.Add(patientsHeader);
+            SummaryMedic.Children.Add(patientsHeader);
 
             patientsContainer = new StackLayout {
                 Spacing = 15
             };
-            pendingPatientsContainer.Children.Add(patientsContainer);
+            SummaryMedic.Children.Add(patientsContainer);
             var patientsDivider = new StackLayout {
                 Style = FindStyle("dividerGray")
             };
-            pendingPatientsContainer.Children.Add(patientsDivider);
-            sectionContent.Children.Add(pendingPatientsContainer);
+            SummaryMedic.Children.Add(patientsDivider);
 
-            SummaryMedic = new StackLayout();
             var summaryTitle = new Label {
                 Style = FindStyle("titleMainPage"),
                 Text = "Queste le casistiche di pazienti da monitorare"

@@ -6,7 +6,6 @@ using Galtadex.Utils;
 using Galtadex.Controls;
 using Galtadex.Views.Patient.Profile;
 using Galtadex.Models;
-using Galtadex.Views.Medic.Reports;
 using Galtadex.Views.Patient.Profile.Controls;
 
 namespace Galtadex.Views.Medic

@@ -6,8 +6,6 @@ using System.Security.Cryptography;
 using Rg.Plugins.Popup.Services;
 using Galtadex.Views.Popups;
 using Galtadex.Views.Patient;
-using Galtadex.Providers;
-using Galtadex.Lang.Patient;
 
 namespace Galtadex.Views.Patient.Profile
 {

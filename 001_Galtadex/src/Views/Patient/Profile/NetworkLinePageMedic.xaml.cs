@@ -4,8 +4,6 @@ using Galtadex.Services;
 using Galtadex.Models;
 using System.Security.Cryptography;
 using Galtadex.Views.Patient;
-using Galtadex.Providers;
-using Galtadex.Lang.Patient;
 using Galtadex.Views.Medic;
 
 namespace Galtadex.Views.Patient.Profile

@@ -1,10 +1,6 @@
 using System;
-using Galtadex.Helpers;
-using Galtadex.PopUp.DiagnosisAndTherapies;
-using Galtadex.PopUp.Settings;
-using Galtadex.Resources;
-using Galtadex.Services;
-using Rg.Plugins.Popup.Extensions;
+using Galtadex.Utils;
+using Galtadex.Views.Signup;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -38,7 +34,7 @@ namespace Galtadex.Views.Patient.Profile
         void InitializeComponent()
         {
             var rowStyle = new Style(typeof(StackLayout));
-            rowStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0, 15) });
+            rowStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0, 15) });
             rowStyle.Setters.Add(new Setter { Property = StackLayout.OrientationProperty, Value = StackOrientation.Horizontal });
             rowStyle.Setters.Add(new Setter { Property = StackLayout.SpacingProperty, Value = 5d });
 
@@ -284,13 +280,13 @@ namespace Galtadex.Views.Patient.Profile
         {
             // Any user type other than patient or caregiver leaves both sections as built, which
             // are visible by default.
-            switch (UserSession.UserType)
+            switch (App.CurrentUser.Discr)
             {
-                case Constants.GaltadexPatient:
+                case "patient":
                     onlyPatientAndCaregiver.IsVisible = true;
                     onlyPatient.IsVisible = true;
                     break;
-                case Constants.GaltadexCaregiver:
+                case "caregiver":
                     onlyPatientAndCaregiver.IsVisible = true;
                     // Caregivers get the account row but not diagnosis, therapy or people.
                     onlyPatient.IsVisible = false;
@@ -303,27 +299,22 @@ namespace Galtadex.Views.Patient.Profile
 
         async void OpenEditData(object sender, EventArgs e)
         {
-            // Each menu item pops this page before pushing the next, so going back from the opened
-            // page skips this settings page.
-            await Navigation.PopAsync();
-            await Navigation.PushAsync(new Data_Edit());
+            // Each menu item replaces this page with the next, so going back from the opened page
+            // skips this settings page.
+            App.CloseAndOpenPage(this, new EditPersonalDataPage(false));
         }
 
         async void OpenDiagnosis(object sender, EventArgs e)
         {
-            // Diagnosis and therapy editing need a connection; when offline nothing is cancelled
-            // and only the error popup is shown.
+            // Diagnosis and therapy editing need a connection; when offline only the error alert
+            // is shown.
             if (NetworkAccess.Internet == Connectivity.NetworkAccess)
             {
-                // Every scheduled local notification is cancelled before editing the diagnosis,
-                // while the therapy path clears only its two therapy IDs.
-                await ServicesLocalNoti.CancelAll();
-                await Navigation.PopAsync();
-                await Navigation.PushAsync(new Diagnosis_Edit());
+                App.CloseAndOpenPage(this, new SelectDiseases(true, true));
             }
             else
             {
-                await Navigation.PushPopupAsync(new CustomRemoteError(ErrorType.Connection));
+                await DisplayAlert("Errore", "Connessione a internet assente, riprovare a breve", "CHIUDI");
             }
         }
 
@@ -331,28 +322,23 @@ namespace Galtadex.Views.Patient.Profile
         {
             if (NetworkAccess.Internet == Connectivity.NetworkAccess)
             {
-                await ServicesLocalNoti.CancelAll(MedicineApp.NOTI_ID_THERAPIES);
-                await ServicesLocalNoti.CancelAll(MedicineApp.NOTI_ID_THERAPIES_SNO);
-                await Navigation.PopAsync();
-                await Navigation.PushAsync(new Services_Edit());
+                App.CloseAndOpenPage(this, new TherapyPage());
             }
             else
             {
-                await Navigation.PushPopupAsync(new CustomRemoteError(ErrorType.Connection));
+                await DisplayAlert("Errore", "Connessione a internet assente, riprovare a breve", "CHIUDI");
             }
            
         }
 
         async void OpenNetwork(object sender, EventArgs e)
         {
-            await Navigation.PopAsync();
-            await Navigation.PushAsync(new PatientNetworks());
+            App.CloseAndOpenPage(this, new NetworkPage());
         }
 
         async void OpenNotification(object sender, EventArgs e)
         {
-            await Navigation.PopAsync();
-            await Navigation.PushAsync(new Notification_Settings());
+            App.CloseAndOpenPage(this, new NotificationPage());
         }
 
         void OpenGaltadexWebsite(object sender, EventArgs e)
@@ -374,15 +360,15 @@ namespace Galtadex.Views.Patient.Profile
             Launcher.OpenAsync(new Uri(url));
         }
 
-        void DoLogout(object sender, EventArgs e)
+        async void DoLogout(object sender, EventArgs e)
         {
-            var ViewModel = Startup.ServiceProvider.GetRequiredService<PatientProfileViewModel>();
             // Logout runs only after the user confirms; cancelling does nothing.
-            UserDialogs.Confirm(() => ViewModel.LogoutCommand.Execute(null), () => { },
-                                UIUtils.GetLocaleTranslationById(typeof(LocaleStringsPatient), "Menu_Logout"),
-                                UIUtils.GetLocaleTranslationById(typeof(LocaleStringsPatient), "Confirm"),
-                                UIUtils.GetLocaleTranslationById(typeof(LocaleStringsPatient), "Menu_Logout2"),
-                                UIUtils.GetLocaleTranslationById(typeof(LocaleStringsPatient), "Cancel"));
+            if (await DisplayAlert("Logout", "Vuoi uscire dal tuo account?", "Sì", "No"))
+            {
+                MessagingCenter.Send((App)Application.Current, "LogoutAction");
+                AppDataUtils.DeleteAppData();
+                App.ReturnToLogin();
+            }
         }
 
     }

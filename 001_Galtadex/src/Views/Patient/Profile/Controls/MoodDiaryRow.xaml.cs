@@ -1,5 +1,4 @@
 using System;
-using Galtadex.Languages;
 using Galtadex.Models.WS;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
