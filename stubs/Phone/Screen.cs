@@ -108,8 +108,8 @@ namespace Phone
                 page = page.Navigation.ModalStack.Last();
             while (true)
             {
-                if (page is NavigationPage navigation && navigation.CurrentPage != null)
-                    page = navigation.CurrentPage;
+                if (page is NavigationPage navigation && navigation.Navigation.NavigationStack.Count > 0)
+                    page = navigation.Navigation.NavigationStack.Last();
                 else if (page is TabbedPage tabs && tabs.CurrentPage != null)
                     page = tabs.CurrentPage;
                 else
@@ -129,11 +129,12 @@ namespace Phone
             if (page.Parent is TabbedPage tabbed)
                 text.AppendLine("   tabs: " + string.Join(" | ", tabbed.Children.Select(p => (p == tabbed.CurrentPage ? "*" : "") + TabName(p))));
             var names = new Dictionary<Element, string>();
+            int number = 0;
             foreach (Element element in Visible(page, names))
             {
                 string line = Describe(element, names);
                 if (line != null)
-                    text.AppendLine("   " + line);
+                    text.AppendLine("   " + line + (Tappable(element) ? $" #{++number}" : ""));
             }
             foreach (object dialog in HeadlessScreen.Dialogs)
                 text.AppendLine(DescribeDialog(dialog));
@@ -273,12 +274,17 @@ namespace Phone
 
         // ---- finding views ----
 
-        /// <summary>The first visible view whose x:Name, text or placeholder is the given one (exact, then contained).</summary>
+        /// <summary>The first visible view whose x:Name, text or placeholder is the given one (exact, then contained);
+        /// "#n" is the n-th view that takes taps, as the screen numbers them.</summary>
         Element Find(string target, Func<Element, bool> filter = null)
         {
             Page page = TopPage();
             var names = new Dictionary<Element, string>();
-            List<Element> all = Visible(page, names).Where(e => filter == null || filter(e)).ToList();
+            List<Element> visible = Visible(page, names).ToList();
+            if (target.StartsWith("#") && int.TryParse(target.Substring(1), out int n))
+                return visible.Where(e => Describe(e, names) != null && Tappable(e)).ElementAtOrDefault(n - 1)
+                    ?? throw new InvalidOperationException($"No view numbered {target} on the screen:\n" + Render());
+            List<Element> all = visible.Where(e => filter == null || filter(e)).ToList();
             string Placeholder(Element e) => (e as Entry)?.Placeholder ?? (e as Editor)?.Placeholder;
             Element found = all.FirstOrDefault(e => names.TryGetValue(e, out string n) && n == target)
                 ?? all.FirstOrDefault(e => string.Equals(TextOf(e)?.Trim(), target, StringComparison.OrdinalIgnoreCase))
