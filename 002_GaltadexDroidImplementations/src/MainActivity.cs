@@ -37,13 +37,7 @@ namespace Galtadex.Droid
             {
                 new HealthPermissionManager.PermissionKey(HealthConstants.StepCount.HealthDataType, HealthPermissionManager.PermissionType.Read)
             };
-            try
-            {
-                new HealthPermissionManager(mStore).RequestPermissions(pmsKeySet, this).SetResultListener(new PermissionListener(this));
-            }
-            catch (System.Exception)
-            {
-            }
+            new HealthPermissionManager(mStore).RequestPermissions(pmsKeySet, this).SetResultListener(new PermissionListener(this));
         }
 
         class PermissionListener : Java.Lang.Object, IHealthResultHolderResultListener

@@ -5,7 +5,7 @@ using Com.Quavilor.Android.Sdk.Healthdata;
 namespace Galtadex.Droid.Implementations
 {
     /// <summary>
-    /// Reads step counts from the Quavilor Health data store; a read that cannot be made reports 0.
+    /// Reads step counts from the Quavilor Health data store.
     /// </summary>
     public class StepCountReporter
     {
@@ -19,19 +19,12 @@ namespace Galtadex.Droid.Implementations
         // Sums the steps counted between start and end (local time) and hands the total to onResult once.
         public void ReadStepCount(DateTime start, DateTime end, Action<double> onResult)
         {
-            try
-            {
-                HealthDataResolver.IReadRequest request = new HealthDataResolver.ReadRequestBuilder()
-                    .SetDataType(HealthConstants.StepCount.HealthDataType)
-                    .SetProperties(new[] { HealthConstants.StepCount.Count })
-                    .SetLocalTimeRange(HealthConstants.StepCount.StartTime, HealthConstants.StepCount.TimeOffset, ToMillis(start), ToMillis(end))
-                    .Build();
-                new HealthDataResolver(mStore, null).Read(request).SetResultListener(new StepCountListener(onResult));
-            }
-            catch (Exception)
-            {
-                onResult(0);
-            }
+            HealthDataResolver.IReadRequest request = new HealthDataResolver.ReadRequestBuilder()
+                .SetDataType(HealthConstants.StepCount.HealthDataType)
+                .SetProperties(new[] { HealthConstants.StepCount.Count })
+                .SetLocalTimeRange(HealthConstants.StepCount.StartTime, HealthConstants.StepCount.TimeOffset, ToMillis(start), ToMillis(end))
+                .Build();
+            new HealthDataResolver(mStore, null).Read(request).SetResultListener(new StepCountListener(onResult));
         }
 
         static long ToMillis(DateTime time) => (long)(time - new DateTime(1970, 1, 1)).TotalMilliseconds;

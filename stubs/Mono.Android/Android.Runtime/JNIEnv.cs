@@ -58,7 +58,7 @@ namespace Android.Runtime
         public static IntPtr GetObjectClass(IntPtr jobject) => IntPtr.Zero;
         public static IntPtr NewGlobalRef(IntPtr jobject) => IntPtr.Zero;
         public static void DeleteGlobalRef(IntPtr jobject) { }
-        public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => false;
+        public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero;
         public static string GetClassNameFromInstance(IntPtr jobject) => null;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
@@ -95,7 +95,7 @@ namespace Android.Runtime
 
     public class JavaDictionary<K, V>
     {
-        public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
+        public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new Dictionary<K, V>();
         public static IntPtr ToLocalJniHandle(IDictionary<K, V> dictionary) => IntPtr.Zero;
     }
 }

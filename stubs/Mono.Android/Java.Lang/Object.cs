@@ -1,5 +1,6 @@
-// Stand-in for Android's Java.Lang.Object: the base of every bound Java type; there is no Java VM here.
+// Stand-in for Android's Java.Lang.Object: the base of every bound Java type; there is no Java VM here, a Java object is only a handle.
 using System;
+using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 
@@ -32,7 +33,14 @@ namespace Java.Lang
         {
         }
 
-        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+        /// <summary>The peer of a Java object: of the type itself, or of its invoker (the type's name with "Invoker") for an interface or abstract class.</summary>
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+        {
+            if (handle == IntPtr.Zero)
+                return null;
+            Type type = typeof(T).IsAbstract ? typeof(T).Assembly.GetType(typeof(T).FullName + "Invoker") : typeof(T);
+            return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+        }
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 

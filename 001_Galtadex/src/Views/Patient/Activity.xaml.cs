@@ -5,6 +5,7 @@ using Galtadex.Controls;
 using Galtadex.Interfaces;
 using Galtadex.Models;
 using Galtadex.Utils;
+using Galtadex.Views.Patient.Profile.Controls;
 using Microcharts.Forms;
 using Newtonsoft.Json;
 using PanCardView;
@@ -64,6 +65,20 @@ namespace Galtadex.Views.Patient
 
         private async void LoadNotCompletedGoals()
         {
+            var response = await ApiManager.GetGoalsList(App.CurrentUser.Id, "activity");
+            if (response.IsSuccessful())
+            {
+                goalsContainer.Children.Clear();
+                foreach (Goal goal in response.Data.Goals)
+                {
+                    if (!goal.Completed)
+                    {
+                        RowGoalsAchieved row = new RowGoalsAchieved();
+                        row.InitRow(goal.Title, goal.Description, goal.Type, goal.Id);
+                        goalsContainer.Children.Add(row);
+                    }
+                }
+            }
         }
 
         public void OpenCreateGoalPopup()

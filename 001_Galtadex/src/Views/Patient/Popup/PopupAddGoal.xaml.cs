@@ -145,10 +145,11 @@ namespace Galtadex.Views.Patient.Popup
                 // Invio il refresh di tutte le modali dei goal
                 if (typeTxt == "activity")
                 {
-                    // Activities and spontaneous goals refresh the same list event, while
+                    // Activities refresh the goals list and the Activity page's list, while
                     // assistance uses its own event, so listeners must subscribe to the matching
                     // message.
                     MessagingCenter.Send<App>((App)Xamarin.Forms.Application.Current, "ForceUpdateGoalListEvent");
+                    MessagingCenter.Send<App>((App)Xamarin.Forms.Application.Current, "ForceUpdateActivityGoalListEvent");
                 }
                 else if (typeTxt == "spontaneous")
                 {
