@@ -227,6 +227,8 @@ namespace Phone
                     return check.IsChecked ? "checked" : "unchecked";
                 case TextCell cell:
                     return cell.Text;
+                case Microcharts.Forms.ChartView chart:
+                    return chart.Chart == null ? null : string.Join(" ", chart.Chart.Entries.Select(e => e.Label + "=" + e.Value.ToString(CultureInfo.InvariantCulture)));
             }
             PropertyInfo property = element.GetType().GetProperty("Text", BindingFlags.Instance | BindingFlags.Public);
             if (property?.PropertyType == typeof(string))

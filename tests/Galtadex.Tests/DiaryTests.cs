@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using GaltadexServer;
+using PdfSharpCore.Pdf;
+using PdfSharpCore.Pdf.IO;
+using Xunit;
+
+namespace Galtadex.Tests
+{
+    /// <summary>Jobs 12 to 14: the diary's adherence and mood over a chosen period, its detail pages, statistics and charts, PDF export.</summary>
+    public class DiaryTests
+    {
+        static readonly DateTime Monday = DateTime.Today.AddDays(-((int)DateTime.Today.DayOfWeek + 6) % 7 - 7);
+
+        static readonly string Week = $"Settimana {Monday.Day}-{Monday.AddDays(6).Day}";
+
+        /// <summary>Maria takes Metformina every day at 08:00 since two weeks before last Monday.</summary>
+        static PatientDrug Therapy(Store store, User maria)
+        {
+            var dose = new List<DoseTime> { new DoseTime { Dose = "1", Time = "08:00" } };
+            var drug = new PatientDrug
+            {
+                Id = store.NextId(), PatientId = maria.Id, Drug = store.Seed.Drugs.First(d => d.Id == 103), StartDate = Day(-14),
+                Days = new[] { "monday", "tuesday", "wednesday", "thursday", "friday", "saturday", "sunday" }.ToDictionary(d => d, d => dose)
+            };
+            maria.PatientDrugs.Add(drug);
+            return drug;
+        }
+
+        static void Took(Store store, PatientDrug drug, DateOnly day, bool taken) =>
+            store.Adherences.Add(new Adherence { Id = store.NextId(), PatientDrug = drug, Date = day, Times = { new Take { Time = "08:00", Taken = taken } } });
+
+        static void Felt(Store store, User maria, DateOnly day, int rating, string note = "") =>
+            store.Moods.Add(new Mood { Id = store.NextId(), PatientId = maria.Id, Date = day, Rating = rating, Note = note, CreatedAt = day.ToDateTime(new TimeOnly(20, 0)) });
+
+        /// <summary>Last week Maria took her medicine on Monday and Wednesday, said she missed it on Tuesday and recorded nothing else;
+        /// she rated her mood 3 with a note on Monday and 4 on Wednesday.</summary>
+        static void Seed(Session session)
+        {
+            User maria = session.Store.ByEmail("maria.rossi@example.com");
+            PatientDrug drug = Therapy(session.Store, maria);
+            for (int i = 0; i < 3; i++)
+                Took(session.Store, drug, Day(i), i != 1);
+            Felt(session.Store, maria, Day(0), 3, "stanca");
+            Felt(session.Store, maria, Day(2), 4);
+        }
+
+        static DateOnly Day(int fromMonday) => DateOnly.FromDateTime(Monday.AddDays(fromMonday));
+
+        /// <summary>Logs Maria in, closes the badge that her two moods earn and shows the diary's last week.</summary>
+        static void OpenLastWeek(Session session)
+        {
+            session.Login("maria.rossi@example.com", "Paziente1");
+            See(session, "2 giorni consecutivi OGGI COME TI SENTI");
+            session.Screen.Tap("Complimenti!");
+            See(session, "== Home2");
+            session.Screen.Tap("Diario");
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Settimana");
+            See(session, "== DiaryPage");
+            session.Screen.Tap("#7");
+            See(session, Week);
+        }
+
+        /// <summary>Waits for the text and for the screen to settle (a page that reloads shows a loading popup first).</summary>
+        static string See(Session session, string text)
+        {
+            session.Screen.WaitFor(text);
+            string screen = session.Screen.Settle();
+            Assert.Contains(text, screen);
+            return screen;
+        }
+
+        static int Count(string screen, string text) => Regex.Matches(screen, Regex.Escape(text)).Count;
+
+        [Fact]
+        public void The_diary_computes_the_week_s_adherence_and_mood_and_opens_their_details()
+        {
+            using var session = new Session();
+            Seed(session);
+            OpenLastWeek(session);
+
+            Assert.Contains("greenText: \"2/7 valutazioni\"", See(session, "adherenceValueLabel: \"28%\""));
+
+            session.Screen.Tap("Aderenza");
+            string screen = See(session, "chartLabel: \"29%\"");
+            Assert.Contains("== DetailAdherence", screen);
+            Assert.Equal(2, Count(screen, "Presi: Metformina 850 mg"));
+            Assert.Equal(5, Count(screen, "Non presi: Metformina 850 mg"));
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Metformina 850 mg");
+            Assert.Contains(Week, See(session, "== DetailAdherenceSingleDrug"));
+            See(session, "chartLabel: \"29%\"");
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+
+            session.Screen.Tap("moodBlock");
+            screen = See(session, "Valutato 2 volte su 7");
+            Assert.Contains($"{Monday:dd-MM-yyyy}", screen);
+            Assert.Contains("stanca", screen);
+        }
+
+        [Fact]
+        public void Export_writes_the_detail_s_rows_into_a_pdf_file()
+        {
+            using var session = new Session();
+            Seed(session);
+            OpenLastWeek(session);
+            session.Screen.Tap("moodBlock");
+            See(session, "Valutato 2 volte su 7");
+
+            session.Screen.Tap("Esporta");
+
+            string file = Regex.Match(See(session, "PDF salvato: "), "PDF salvato: ([^\"]+)").Groups[1].Value;
+            Assert.Equal(new[] { "Data: " + Week, "Umore: 4", $"{Monday:dd-MM-yyyy}", "Umore: 3", "stanca" },
+                PdfLines(Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "Galtadex", file)));
+        }
+
+        [Fact]
+        public void A_medic_sees_the_patient_s_last_seven_days_of_mood_and_adherence_in_charts()
+        {
+            using var session = new Session();
+            Store store = session.Store;
+            User maria = store.ByEmail("maria.rossi@example.com"), anna = store.ByEmail("anna.conti@example.com");
+            maria.CreatedAt = DateTime.Today.AddDays(-3);
+            store.Links.Add(new Link { Id = store.NextId(), PatientId = maria.Id, OtherId = anna.Id, Kind = "medic", Status = "accepted" });
+            PatientDrug drug = Therapy(store, maria);
+            for (int i = 1; i <= 2; i++)
+            {
+                Felt(store, maria, Ago(i), 2 + i);
+                Took(store, drug, Ago(i), i == 2);
+            }
+            session.Screen.WaitFor("== FirstPage");
+            session.Screen.Tap("Sei un medico? Accedi qui");
+            session.Screen.Type("EmailEntry", "anna.conti@example.com");
+            session.Screen.Type("PasswordEntry", "Medico1");
+            session.Screen.Tap("buttonLabel");
+            See(session, "Inizia");
+            session.Screen.Tap("Inizia");
+            See(session, "Maria Rossi");
+            session.Screen.Tap("Maria Rossi");
+            See(session, "== DetailPatient");
+
+            session.Screen.Tap("Umore");
+            string[] days = Enumerable.Range(1, 7).Select(i => DateTime.Today.AddDays(i - 8).Day.ToString()).ToArray();
+            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 ND=0 {days[5]}=4 {days[6]}=3\"");
+            session.Screen.Back();
+            See(session, "== DetailPatient");
+            session.Screen.Tap("Aderenza");
+            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 {days[4]}=100 {days[5]}=100 ND=0\"");
+        }
+
+        static DateOnly Ago(int days) => DateOnly.FromDateTime(DateTime.Today.AddDays(-days));
+
+        /// <summary>The lines of text that a PDF shows, read through the character maps of its fonts.</summary>
+        static List<string> PdfLines(string file)
+        {
+            var map = new Dictionary<int, char>();
+            var lines = new List<string>();
+            PdfDocument pdf = PdfReader.Open(file, PdfDocumentOpenMode.ReadOnly);
+            List<string> streams = pdf.Internals.GetAllObjects().OfType<PdfDictionary>().Where(d => d.Stream != null)
+                .Select(d => Encoding.Latin1.GetString(d.Stream.UnfilteredValue)).ToList();
+            foreach (Match m in Regex.Matches(string.Concat(streams.Where(s => s.Contains("beginbfrange"))), @"<(\w{4})><(\w{4})><(\w{4})>"))
+                for (int c = Hex(m.Groups[1].Value); c <= Hex(m.Groups[2].Value); c++)
+                    map[c] = (char)(Hex(m.Groups[3].Value) + c - Hex(m.Groups[1].Value));
+            foreach (string content in streams.Where(s => s.Contains(" Tj")))
+                foreach (Match m in Regex.Matches(content, @"<(\w+)> Tj"))
+                    lines.Add(new string(Enumerable.Range(0, m.Groups[1].Length / 4).Select(i => map[Hex(m.Groups[1].Value.Substring(i * 4, 4))]).ToArray()));
+            return lines;
+        }
+
+        static int Hex(string text) => int.Parse(text, NumberStyles.HexNumber);
+    }
+}
