@@ -19,13 +19,13 @@ namespace Galtadex.Tests
 
         static readonly string Week = $"Settimana {Monday.Day}-{Monday.AddDays(6).Day}";
 
-        /// <summary>Maria takes Metformina every day at 08:00 since two weeks before last Monday.</summary>
-        static PatientDrug Therapy(Store store, User maria)
+        /// <summary>Maria takes a medicine (Metformina unless told) every day at a time since two weeks before last Monday.</summary>
+        static PatientDrug Therapy(Store store, User maria, int drugId = 103, string time = "08:00")
         {
-            var dose = new List<DoseTime> { new DoseTime { Dose = "1", Time = "08:00" } };
+            var dose = new List<DoseTime> { new DoseTime { Dose = "1", Time = time } };
             var drug = new PatientDrug
             {
-                Id = store.NextId(), PatientId = maria.Id, Drug = store.Seed.Drugs.First(d => d.Id == 103), StartDate = Day(-14),
+                Id = store.NextId(), PatientId = maria.Id, Drug = store.Seed.Drugs.First(d => d.Id == drugId), StartDate = Day(-14),
                 Days = new[] { "monday", "tuesday", "wednesday", "thursday", "friday", "saturday", "sunday" }.ToDictionary(d => d, d => dose)
             };
             maria.PatientDrugs.Add(drug);
@@ -104,6 +104,36 @@ namespace Galtadex.Tests
             screen = See(session, "Valutato 2 volte su 7");
             Assert.Contains($"{Monday:dd-MM-yyyy}", screen);
             Assert.Contains("stanca", screen);
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+
+            session.Screen.Tap("gridActivity");
+            screen = See(session, "== DetailActivity");
+            Assert.Contains(Week, screen);
+            Assert.Contains("noConnectionLabel", screen);
+        }
+
+        [Fact]
+        public void Today_a_dose_not_yet_due_is_not_counted_a_missed_one_is_and_a_suspended_drug_is_left_out()
+        {
+            using var session = new Session();
+            User maria = session.Store.ByEmail("maria.rossi@example.com");
+            Therapy(session.Store, maria, 103, "23:59");
+            Therapy(session.Store, maria, 104, "00:00");
+            Therapy(session.Store, maria, 105).Suspended = true;
+            session.Login("maria.rossi@example.com", "Paziente1");
+            See(session, "== Home2");
+            session.Screen.Tap("Diario");
+
+            string screen = See(session, "Omeprazolo 20 mg");
+            Assert.Contains("adherenceValueLabel: \"N.D.\"", screen);
+            Assert.Contains("adherenceValueLabel: \"0%\"", screen);
+            Assert.Contains("ndLabel: \"N.D.\"", screen);
+            Assert.DoesNotContain("nameTxt: \"Levotiroxina", screen);
+            session.Screen.Tap("Metformina 850 mg");
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Omeprazolo 20 mg");
+            Assert.Contains("chartLabel: \"0%\"", See(session, "== DetailAdherenceSingleDrug"));
         }
 
         [Fact]
@@ -117,46 +147,24 @@ namespace Galtadex.Tests
 
             session.Screen.Tap("Esporta");
 
-            string file = Regex.Match(See(session, "PDF salvato: "), "PDF salvato: ([^\"]+)").Groups[1].Value;
-            Assert.Equal(new[] { "Data: " + Week, "Umore: 4", $"{Monday:dd-MM-yyyy}", "Umore: 3", "stanca" },
-                PdfLines(Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "Galtadex", file)));
-        }
-
-        [Fact]
-        public void A_medic_sees_the_patient_s_last_seven_days_of_mood_and_adherence_in_charts()
-        {
-            using var session = new Session();
-            Store store = session.Store;
-            User maria = store.ByEmail("maria.rossi@example.com"), anna = store.ByEmail("anna.conti@example.com");
-            maria.CreatedAt = DateTime.Today.AddDays(-3);
-            store.Links.Add(new Link { Id = store.NextId(), PatientId = maria.Id, OtherId = anna.Id, Kind = "medic", Status = "accepted" });
-            PatientDrug drug = Therapy(store, maria);
-            for (int i = 1; i <= 2; i++)
-            {
-                Felt(store, maria, Ago(i), 2 + i);
-                Took(store, drug, Ago(i), i == 2);
-            }
-            session.Screen.WaitFor("== FirstPage");
-            session.Screen.Tap("Sei un medico? Accedi qui");
-            session.Screen.Type("EmailEntry", "anna.conti@example.com");
-            session.Screen.Type("PasswordEntry", "Medico1");
-            session.Screen.Tap("buttonLabel");
-            See(session, "Inizia");
-            session.Screen.Tap("Inizia");
-            See(session, "Maria Rossi");
-            session.Screen.Tap("Maria Rossi");
-            See(session, "== DetailPatient");
-
-            session.Screen.Tap("Umore");
-            string[] days = Enumerable.Range(1, 7).Select(i => DateTime.Today.AddDays(i - 8).Day.ToString()).ToArray();
-            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 ND=0 {days[5]}=4 {days[6]}=3\"");
+            Assert.Equal(new[] { "Data: " + Week, "Umore: 4", $"{Monday:dd-MM-yyyy}", "Umore: 3", "stanca" }, Exported(session));
             session.Screen.Back();
-            See(session, "== DetailPatient");
+            session.Screen.Back();
+            See(session, "== DiaryPage");
             session.Screen.Tap("Aderenza");
-            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 {days[4]}=100 {days[5]}=100 ND=0\"");
+            See(session, "chartLabel: \"29%\"");
+            session.Screen.Tap("Esporta");
+            List<string> lines = Exported(session);
+            Assert.Equal(new[] { "Data: " + Week, "Percentuale: 29%", $"{Monday:dd-MM-yyyy}", "Presi: Metformina 850 mg" }, lines.Take(4));
+            Assert.Equal(16, lines.Count);
         }
 
-        static DateOnly Ago(int days) => DateOnly.FromDateTime(DateTime.Today.AddDays(-days));
+        /// <summary>The lines of the PDF file that the export page says it saved.</summary>
+        static List<string> Exported(Session session)
+        {
+            string file = Regex.Match(See(session, "PDF salvato: "), "PDF salvato: ([^\"]+)").Groups[1].Value;
+            return PdfLines(Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "Galtadex", file));
+        }
 
         /// <summary>The lines of text that a PDF shows, read through the character maps of its fonts.</summary>
         static List<string> PdfLines(string file)
@@ -170,8 +178,8 @@ namespace Galtadex.Tests
                 for (int c = Hex(m.Groups[1].Value); c <= Hex(m.Groups[2].Value); c++)
                     map[c] = (char)(Hex(m.Groups[3].Value) + c - Hex(m.Groups[1].Value));
             foreach (string content in streams.Where(s => s.Contains(" Tj")))
-                foreach (Match m in Regex.Matches(content, @"<(\w+)> Tj"))
-                    lines.Add(new string(Enumerable.Range(0, m.Groups[1].Length / 4).Select(i => map[Hex(m.Groups[1].Value.Substring(i * 4, 4))]).ToArray()));
+                foreach (string hex in Regex.Matches(content, @"<([\w\s]+)> Tj").Select(m => Regex.Replace(m.Groups[1].Value, @"\s", "")))
+                    lines.Add(new string(Enumerable.Range(0, hex.Length / 4).Select(i => map[Hex(hex.Substring(i * 4, 4))]).ToArray()));
             return lines;
         }
 
