@@ -114,7 +114,7 @@ namespace Galtadex.Tests
         }
 
         [Fact]
-        public void Today_a_dose_not_yet_due_is_not_counted_a_missed_one_is_and_a_suspended_drug_is_left_out()
+        public void Today_a_dose_not_yet_due_is_not_counted_a_missed_one_is_a_suspended_drug_is_left_out_and_a_new_period_replaces_the_boxes()
         {
             using var session = new Session();
             User maria = session.Store.ByEmail("maria.rossi@example.com");
@@ -134,6 +134,13 @@ namespace Galtadex.Tests
             See(session, "== DiaryPage");
             session.Screen.Tap("Omeprazolo 20 mg");
             Assert.Contains("chartLabel: \"0%\"", See(session, "== DetailAdherenceSingleDrug"));
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+
+            session.Screen.Tap("Settimana");
+            See(session, "weekPeriodSelector");
+            session.Screen.Tap("Mese");
+            Assert.Equal(2, Count(See(session, "monthPeriodSelector"), "adherenceValueLabel"));
         }
 
         [Fact]

@@ -252,11 +252,11 @@ namespace Galtadex.Views.Patient.Diary
 		private void HighlightTopLabel(string labelTxt)
 		{
 			// Whenever the day label is not bold (week, month or year is showing), the strip is
-			// reset to day6 and the callback fires with "day". This happens before the caller sets
-			// its own period and fires again.
+			// reset to day6 without notifying: the caller sets its own period and notifies once.
 			if (dayTopLabel.Style == null)
 			{
-				OnBoxDayCalendarClick(null, null);
+				DeselectAllBoxDay();
+				day6.SetSelected(true);
 			}
 			dayTopLabel.Style = null;
 			weekTopLabel.Style = null;
