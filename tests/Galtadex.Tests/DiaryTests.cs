@@ -166,6 +166,43 @@ namespace Galtadex.Tests
             Assert.Equal(16, lines.Count);
         }
 
+        /// <summary>Job 13 through the medic's patient detail: days before sign-up are N.D., a day with nothing recorded counts as adherent, a missed one as 0.</summary>
+        [Fact]
+        public void A_medic_sees_the_patient_s_last_seven_days_of_mood_and_adherence_in_charts()
+        {
+            using var session = new Session();
+            Store store = session.Store;
+            User maria = store.ByEmail("maria.rossi@example.com"), anna = store.ByEmail("anna.conti@example.com");
+            maria.CreatedAt = DateTime.Today.AddDays(-3);
+            store.Links.Add(new Link { Id = store.NextId(), PatientId = maria.Id, OtherId = anna.Id, Kind = "medic", Status = "accepted" });
+            PatientDrug drug = Therapy(store, maria);
+            for (int i = 1; i <= 2; i++)
+            {
+                Felt(store, maria, Ago(i), 2 + i);
+                Took(store, drug, Ago(i), i == 2);
+            }
+            session.Screen.WaitFor("== FirstPage");
+            session.Screen.Tap("Sei un medico? Accedi qui");
+            session.Screen.Type("EmailEntry", "anna.conti@example.com");
+            session.Screen.Type("PasswordEntry", "Medico1");
+            session.Screen.Tap("buttonLabel");
+            See(session, "Inizia");
+            session.Screen.Tap("Inizia");
+            See(session, "Maria Rossi");
+            session.Screen.Tap("Maria Rossi");
+            See(session, "== DetailPatient");
+
+            session.Screen.Tap("Umore");
+            string[] days = Enumerable.Range(1, 7).Select(i => DateTime.Today.AddDays(i - 8).Day.ToString()).ToArray();
+            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 ND=0 {days[5]}=4 {days[6]}=3\"");
+            session.Screen.Back();
+            See(session, "== DetailPatient");
+            session.Screen.Tap("Aderenza");
+            See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 {days[4]}=100 {days[5]}=100 ND=0\"");
+        }
+
+        static DateOnly Ago(int days) => DateOnly.FromDateTime(DateTime.Today.AddDays(-days));
+
         /// <summary>The lines of the PDF file that the export page says it saved.</summary>
         static List<string> Exported(Session session)
         {
