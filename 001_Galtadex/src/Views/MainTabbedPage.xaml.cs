@@ -10,6 +10,8 @@ namespace Galtadex.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MainTabbedPage : TabbedPage
     {
+        Page last;
+
         public MainTabbedPage()
         {
             InitializeComponent();
@@ -35,6 +37,18 @@ namespace Galtadex.Views
                 await Navigation.PushAsync(calendar);
                 calendar.OpenCreateEventPopupFromMenu(true);
             });
+        }
+
+        protected override void OnCurrentPageChanged()
+        {
+            base.OnCurrentPageChanged();
+            if (CurrentPage != plus)
+            {
+                last = CurrentPage;
+                return;
+            }
+            CurrentPage = last == activity ? last : home;
+            MessagingCenter.Send(home.floatMenu, "showHideMenu");
         }
 
         void OpenGoalsFinish()

@@ -44,6 +44,9 @@ namespace Galtadex.Views.Patient {
             MessagingCenter.Subscribe<TherapyPage>(this, "DrugsListChangedEventFromProfile", (sender) => {
                 GetUserProfileInfo(true);
             });
+            MessagingCenter.Subscribe<Therapy>(this, "DrugsListChangedEventFromProfile", (sender) => {
+                GetUserProfileInfo(true);
+            });
             MessagingCenter.Subscribe<MainQuiz>(this, "HideQuestionnarieButtonEvent", (sender) => {
                 questionnarieButton.IsVisible = false;
             });
@@ -366,7 +369,7 @@ namespace Galtadex.Views.Patient {
 
                 if (selectCurrentDay) {
                     //Show pharma for today:
-                    ShowPharmaForDay(daysWithPharma[6]);
+                    ShowPharmaForDay(daysWithPharma[daysInPast]);
                     day7.SetSelected(true);
                 }
                 

@@ -115,6 +115,7 @@ namespace Galtadex.Views.Signup
             // costruisco la posologia (prendo quella dei giorni che sono stati inseriti sotto per generarla per gli altri)
             if (mainIndex == 0) {
 
+                DaysToProcess.Clear();
                 DaysToProcess.Add(new List<DayDrugItem>());
 
                 // For the "every N hours" choices the container starts with one row. Rows are then
