@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using GaltadexServer;
 using Microsoft.AspNetCore.Builder;
 using Phone;
@@ -18,6 +19,9 @@ namespace Galtadex.Tests
     {
         readonly string data = Path.Combine(Path.GetTempPath(), "galtadex-tests", Guid.NewGuid().ToString("N"));
 
+        static readonly (FieldInfo, object)[] firstState = typeof(App).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+            .Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToArray();
+
         public WebApplication Server { get; }
 
         public Store Store { get; }
@@ -34,7 +38,18 @@ namespace Galtadex.Tests
             PopupNavigation.Instance.PopAllAsync().Wait();
             NotificationCenter.Current.CancelAll();
             CrossMedia.PictureFile = null;
-            Screen = Screen.Launch();
+            Screen = Launch();
+        }
+
+        /// <summary>Starts the app as a new process would: App's static state as it is at first, no page of an
+        /// earlier run left to answer messages.</summary>
+        static Screen Launch()
+        {
+            foreach ((FieldInfo field, object value) in firstState)
+                field.SetValue(null, value is System.Collections.ICollection ? Activator.CreateInstance(field.FieldType) : value);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return Screen.Launch();
         }
 
         /// <summary>Closes the app and starts it again on the same phone: the data folder and the server stay.</summary>
@@ -42,7 +57,7 @@ namespace Galtadex.Tests
         {
             Screen.Dispose();
             PopupNavigation.Instance.PopAllAsync().Wait();
-            Screen = Screen.Launch();
+            Screen = Launch();
         }
 
         /// <summary>From the first page through the patient and caregiver login to the home of the user's role.</summary>
