@@ -30,7 +30,7 @@ namespace Galtadex.Views.Signup
         async void OnSendClick(object sender, EventArgs e)
         {
             if (String.IsNullOrEmpty(EmailEntry.Text) || String.IsNullOrEmpty(PasswordEntry.Text)
-                || (isRegistration && (String.IsNullOrEmpty(NameEntry.Text) || String.IsNullOrEmpty(SurnameEntry.Text))))
+                || (isRegistration && (String.IsNullOrEmpty(NameEntry.Text) || String.IsNullOrEmpty(SurnameEntry.Text) || SexRadio.SelectedIndex == -1)))
             {
                 await DisplayAlert("Errore", "Compila tutti i campi", "CHIUDI");
                 return;
@@ -42,7 +42,7 @@ namespace Galtadex.Views.Signup
             LoginData data;
             if (isRegistration)
             {
-                SignupResponse signup = await ApiManager.Signup(NameEntry.Text, SurnameEntry.Text, EmailEntry.Text, PasswordEntry.Text, null, null, null, TelEntry.Text, "medic");
+                SignupResponse signup = await ApiManager.Signup(NameEntry.Text, SurnameEntry.Text, EmailEntry.Text, PasswordEntry.Text, null, SexRadio.SelectedIndex == 1 ? "f" : "m", null, TelEntry.Text, "medic");
                 response = signup;
                 data = signup.Data;
             }

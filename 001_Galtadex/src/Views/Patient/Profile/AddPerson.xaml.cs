@@ -80,7 +80,7 @@ namespace Galtadex.Views.Patient.Profile
             // The loading popup is hidden only after the request returns. If the request throws,
             // the popup stays visible.
             await App.ShowLoadingPopup();
-            EmptyResponse response = await ApiManager.RequestCaregiverOrMedic(FirstNameEntry.Text, LastNameEntry.Text, EmailEntry.Text, PhoneEntry.Text, LabelEntry.Text);
+            EmptyResponse response = await ApiManager.RequestCaregiverOrMedic(FirstNameEntry.Text, LastNameEntry.Text, EmailEntry.Text, LabelEntry.Text, PhoneEntry.Text);
             await App.HideLoadingPopup();
 
             if (response.IsSuccessful())

@@ -19,6 +19,7 @@ namespace Galtadex.Views.Patient.Profile
             {
                 PopulateLists();
             });
+            MessagingCenter.Subscribe<ViewPerson>(this, "RefreshNetworkListEvent", (sender) => PopulateLists());
         }
 
         protected override void OnAppearing()
@@ -29,7 +30,7 @@ namespace Galtadex.Views.Patient.Profile
         private bool openAddIfNecessary = true;
         /// <summary>
         /// Rebuilds the list from a fresh profile fetch; called on each appearance and whenever a
-        /// NetworkPageLine sends "RefreshNetworkListEvent".
+        /// NetworkPageLine or ViewPerson sends "RefreshNetworkListEvent".
         /// </summary>
         public async void PopulateLists()
         {
