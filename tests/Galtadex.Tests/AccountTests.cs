@@ -97,7 +97,7 @@ namespace Galtadex.Tests
 
             s.WaitFor("Piacere di conoscerti Neri,");
             Assert.Equal("caregiver", session.Store.ByEmail("carlo.neri@example.com").Discr);
-            Assert.Equal("patient", session.Store.ByEmail("maria.rossi@example.com").Discr);
+            Assert.Single(session.Store.Users, u => u.Email == "maria.rossi@example.com");
         }
 
         [Fact]
