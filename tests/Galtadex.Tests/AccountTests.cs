@@ -8,9 +8,6 @@ namespace Galtadex.Tests
     /// <summary>Jobs 2-6: sign-up with the e-mail code, the medic's page, the expired session, password recovery, pathologies.</summary>
     public class AccountTests
     {
-        /// <summary>Lets an earlier session's delayed requests end against its stopped server before this test starts one.</summary>
-        public AccountTests() => System.Threading.Thread.Sleep(5000);
-
         /// <summary>From the first page to the sign-up form of the carousel's card (0 patient, 1 caregiver, 2 medic).</summary>
         internal static Screen OpenSignup(Session session, int card)
         {

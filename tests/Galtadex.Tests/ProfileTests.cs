@@ -10,9 +10,6 @@ namespace Galtadex.Tests
     /// <summary>Jobs 21 and 22: the profile, its settings and pages, logout, and the patient's care network.</summary>
     public class ProfileTests
     {
-        /// <summary>Lets an earlier session's delayed requests end against its stopped server before this test starts one.</summary>
-        public ProfileTests() => System.Threading.Thread.Sleep(5000);
-
         static Screen OpenProfile(Session session, string email, string password, string row)
         {
             Screen s = session.Screen;

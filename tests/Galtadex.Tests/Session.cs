@@ -71,11 +71,15 @@ namespace Galtadex.Tests
             Screen.Tap("Accedi");
         }
 
+        /// <summary>Closes the app and stops the server. Work that the app delays off its main thread (GoalsFinish sends
+        /// its points 4 s after it loads) still runs in this process: it is let fail against the stopped server
+        /// before a next session points the app elsewhere.</summary>
         public void Dispose()
         {
             Screen.Dispose();
             Server.StopAsync().Wait();
             Server.DisposeAsync().AsTask().Wait();
+            System.Threading.Thread.Sleep(4500);
             Directory.Delete(data, true);
         }
     }
