@@ -153,7 +153,7 @@ public static class Routes
             var ev = s.Events.Where(e => r.R("type") == "all" || e.Type == r.R("type")).OrderBy(e => e.Date).ToList();
             return Ok(new
             {
-                calendar_events = ev.Where(e => e.CreatorId == r.Me.Id).Select(s.EventView),
+                calendar_events = ev.Where(e => e.CreatorId == r.Me.Id || e.TaggedIds.Contains(r.Me.Id)).Select(s.EventView),
                 tagged_events = ev.Where(e => e.TaggedIds.Contains(r.Me.Id)).Select(s.EventView)
             });
         });

@@ -227,6 +227,8 @@ namespace Phone
                     return check.IsChecked ? "checked" : "unchecked";
                 case TextCell cell:
                     return cell.Text;
+                case Image image:
+                    return (image.Source as UriImageSource)?.Uri.ToString();
             }
             PropertyInfo property = element.GetType().GetProperty("Text", BindingFlags.Instance | BindingFlags.Public);
             if (property?.PropertyType == typeof(string))

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Galtadex.Utils;
 using Galtadex.Extensions;
 using Galtadex.Views.Patient;
@@ -55,6 +56,10 @@ namespace Galtadex.Controls
             if (HelpButtonTapped != null)
             {
                 HelpButtonTapped(sender, e);
+            }
+            else if (!App.ProfileResponse.Data.User.Medics.Concat(App.ProfileResponse.Data.User.Caregivers).Any(l => l.Status == "accepted"))
+            {
+                await App.Current.MainPage.Navigation.PushAsync(new HelpPrePage());
             }
             else
             {

@@ -25,7 +25,7 @@ namespace Galtadex.Views.Medic
         {
             base.OnAppearing();
             GetUserProfileInfo();
-            CheckNotificationsForCalendarEvents();
+            GetCalendarEvents();
         }
 
         int currentHumorStep = 3;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Galtadex.Interfaces;
 using Galtadex.Models;
 using Galtadex.Models.WS;
@@ -16,7 +17,8 @@ namespace Galtadex.Views.Patient
         {
             InitializeComponent();
 
-            txt2.Text = "Ogni volta che avrai bisogno di assistenza la lista con le attività sarà inviata a " + GetCaregiversListNames();
+            SetTopText();
+            SetInfoText();
 
             // Subscribes to a refresh request so the list reloads when the add popup or a row
             // changes the activities. The handler is never removed, so each new page instance adds
@@ -32,19 +34,27 @@ namespace Galtadex.Views.Patient
         }
 
 
+        string caregiversNames = "";
+
         private string GetCaregiversListNames()
         {
-            return "";
+            return caregiversNames;
         }
 
 
         private async void SetInfoText()
         {
-
+            GetProfileResponse response = await ApiManager.GetProfile();
+            if (response.IsSuccessful())
+            {
+                caregiversNames = string.Join(", ", response.Data.User.Caregivers.Where(c => c.Status == "accepted").Select(c => ToTitleCase(c.Caregiver.Firstname + " " + c.Caregiver.Lastname)));
+                SetTopText();
+            }
         }
 
         private void SetTopText()
         {
+            txt2.Text = "Ogni volta che avrai bisogno di assistenza la lista con le attività sarà inviata a " + GetCaregiversListNames();
         }
 
 
