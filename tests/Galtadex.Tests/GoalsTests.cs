@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using GaltadexServer;
@@ -10,7 +11,7 @@ namespace Galtadex.Tests
     public class GoalsTests
     {
         [Fact]
-        public void A_personal_goal_is_added_then_reached_and_listed_among_the_reached_ones()
+        public void A_personal_goal_needs_a_title_is_added_then_reached_and_listed_among_the_reached_ones()
         {
             using var session = new Session();
             session.Login("maria.rossi@example.com", "Paziente1");
@@ -18,6 +19,9 @@ namespace Galtadex.Tests
             session.Screen.Tap("Traguardi");
             session.Screen.Tap("Aggiungi traguardi");
             session.Screen.WaitFor("== PopupAddGoal");
+            session.Screen.Tap("Salva");
+            session.Screen.WaitFor("[alert] Errore: Inserisci un titolo");
+            session.Screen.Answer("CHIUDI");
             session.Screen.Type("titleLabel", "Leggere un libro");
             session.Screen.Type("descrLabel", "Un capitolo al giorno");
             session.Screen.Tap("Salva");
@@ -38,22 +42,30 @@ namespace Galtadex.Tests
         }
 
         [Fact]
-        public void Levels_and_badges_come_from_the_stored_points_and_goals_and_the_points_are_sent_back()
+        public void Levels_and_badges_come_from_the_stored_points_goals_and_adherence_and_the_points_are_sent_back()
         {
             Thread.Sleep(4500); // the app of the test before sends its points 4 s after its goals page starts
             using var session = new Session();
-            User maria = session.Store.ByEmail("maria.rossi@example.com");
+            Store s = session.Store;
+            User maria = s.ByEmail("maria.rossi@example.com");
             maria.GamificationData.MoodExperiencePoints = 32;
             foreach (string title in new[] { "Uno", "Due" })
-                session.Store.Goals.Add(new Goal { Id = session.Store.NextId(), PatientId = maria.Id, Title = title, Type = "spontaneous", Completed = true });
+                s.Goals.Add(new Goal { Id = s.NextId(), PatientId = maria.Id, Title = title, Type = "spontaneous", Completed = true });
+            var drug = new PatientDrug { Id = s.NextId(), PatientId = maria.Id, Drug = s.Seed.Drugs[0], StartDate = DateOnly.FromDateTime(DateTime.Today.AddDays(-5)),
+                Days = new[] { "monday", "tuesday", "wednesday", "thursday", "friday", "saturday", "sunday" }.ToDictionary(d => d, d => new List<DoseTime> { new DoseTime { Dose = "1", Time = "08:00" } }) };
+            maria.PatientDrugs.Add(drug);
+            for (int day = 1; day <= 3; day++)
+                s.Adherences.Add(new Adherence { Id = s.NextId(), PatientDrug = drug, Date = DateOnly.FromDateTime(DateTime.Today.AddDays(-day)), Times = { new Take { Time = "08:00", Taken = true } } });
             session.Login("maria.rossi@example.com", "Paziente1");
 
-            string screen = session.Screen.WaitFor("Complimenti! Hai ottenuto la medaglia \"2 ATTIVITA' PERSONALI\"");
-            Assert.Contains("== BadgePopup", screen);
+            foreach (string medal in new[] { "2 ATTIVITA' PERSONALI", "3 giorni di ADESIONE AL TRATTAMENTO" })
+                session.Screen.WaitFor($"Complimenti! Hai ottenuto la medaglia \"{medal}\"");
             session.Screen.WaitFor("Molto bene Maria! Hai raggiunto il livello 2 nella categoria Umore");
-            session.Screen.WaitUntil(_ => maria.GamificationData.MoodExperiencePoints == 30, "the mood points sent");
+            session.Screen.WaitUntil(_ => (maria.GamificationData.MoodExperiencePoints, maria.GamificationData.TherapyExperiencePoints) == (30, 4), "the points sent");
             session.Screen.Tap("Complimenti!");
-            session.Screen.WaitFor("boxTxt: \"Molto bene Maria! Hai raggiunto il livello 2 nella categoria Umore\"");
+            session.Screen.Settle();
+            session.Screen.Tap("Complimenti!");
+            session.Screen.WaitFor("== Home2");
             session.Screen.TapNotification(0);
             session.Screen.WaitFor("dateTxt: \"Due\"");
         }
