@@ -229,6 +229,8 @@ namespace Phone
                     return cell.Text;
                 case Microcharts.Forms.ChartView chart:
                     return chart.Chart == null ? null : string.Join(" ", chart.Chart.Entries.Select(e => e.Label + "=" + e.Value.ToString(CultureInfo.InvariantCulture)));
+                case Image image:
+                    return (image.Source as UriImageSource)?.Uri.ToString();
             }
             PropertyInfo property = element.GetType().GetProperty("Text", BindingFlags.Instance | BindingFlags.Public);
             if (property?.PropertyType == typeof(string))
