@@ -73,8 +73,21 @@ namespace Galtadex.Views.Medic
             PopulatePeople();
         }
 
-        public void PopulatePeople()
+        public async void PopulatePeople()
         {
+            GetProfileResponse response = App.CurrentUser.Discr == "caregiver"
+                ? await ApiManager.GetPatientProfileFromCareGiver("" + patientId)
+                : await ApiManager.GetPatientProfileFromMedic("" + patientId);
+            if (!response.IsSuccessful())
+                return;
+
+            peopleContainer.Children.Clear();
+            foreach (PatientMedic link in response.Data.User.Medics)
+                if (link.Status == "accepted")
+                    peopleContainer.Children.Add(new Patient.Profile.NetworkPageLine(link.Medic, link));
+            foreach (PatientMedic link in response.Data.User.Caregivers)
+                if (link.Status == "accepted")
+                    peopleContainer.Children.Add(new Patient.Profile.NetworkPageLine(link.Caregiver, link));
         }
 
         async void OpenSelectPatientDiseases(object sender, EventArgs e)
