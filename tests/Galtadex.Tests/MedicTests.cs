@@ -88,6 +88,14 @@ namespace Galtadex.Tests
                 }
         }
 
+        /// <summary>The back key, once no loading popup is up, until the given page shows.</summary>
+        static void Back(Session s, string page)
+        {
+            s.Screen.WaitUntil(t => !t.StartsWith("== LoadingPopup"), "no loading popup");
+            s.Screen.Back();
+            s.Screen.WaitFor("== " + page);
+        }
+
         static string Wait(Session s, params string[] texts) => s.Screen.WaitUntil(t => texts.All(t.Contains), string.Join(", ", texts));
 
         [Fact]
@@ -131,8 +139,8 @@ namespace Galtadex.Tests
             Tap(s, "Rifiuta");
             s.Screen.WaitFor("emptyLabel: \"Non sono presenti pazienti in attesa\"");
             Assert.Equal("rejected", s.Store.Links[0].Status);
-            s.Screen.Back();
-            Assert.DoesNotContain("pendingPatientsStrip", s.Screen.WaitFor("== HomeMedic"));
+            Back(s, "HomeMedic");
+            s.Screen.WaitUntil(t => t.Contains("patientsLowMood") && !t.Contains("pendingPatientsStrip"), "no pending strip");
             Logout(s);
 
             CaregiverLogin(s);
@@ -142,7 +150,7 @@ namespace Galtadex.Tests
             Tap(s, "Accetta");
             s.Screen.WaitFor("Non sono presenti collegamenti in attesa");
             Assert.Equal("accepted", s.Store.Links[1].Status);
-            s.Screen.Back();
+            Back(s, "HomeMedic");
             s.Screen.WaitFor("fullNameLabel: \"Maria Rossi\"");
             Logout(s);
 
@@ -155,6 +163,7 @@ namespace Galtadex.Tests
             var network = s.Screen.WaitFor("nameLabel: \"Giulia Rossi\"");
             Assert.Matches("statusLabel: \"\"\n.*\n.*\n.*nameLabel: \"Giulia Rossi\"", network);
             Assert.DoesNotContain("Anna Conti", network);
+            Thread.Sleep(4500); // the patient's home sends its points 4 s after it opens: not into the next test's app
         }
 
         [Fact]
@@ -173,7 +182,7 @@ namespace Galtadex.Tests
             string Results(string title)
             {
                 var screen = s.Screen.WaitFor(title);
-                s.Screen.Back();
+                Back(s, "HomeMedic");
                 Wait(s, "patientsLowAdherence: \"1\"", "patientsLowMood: \"1\"");
                 return screen.Substring(screen.IndexOf("patientsFiltered"));
             }
@@ -212,21 +221,23 @@ namespace Galtadex.Tests
             Pathologies(s, "maria.rossi@example.com", "Diabete");
             Diary(s, "maria.rossi@example.com", (1, true, 4), (2, false, 5));
             var maria = s.Store.ByEmail("maria.rossi@example.com");
-            s.Store.Goals.Add(new Goal { Id = s.Store.NextId(), PatientId = maria.Id, Title = "Camminare ogni giorno", Type = "spontaneous", CreatedAt = DateTime.Now });
+            maria.Steps[Today] = 7000;
+            foreach (var (title, done) in new[] { ("Camminare ogni giorno", false), ("Leggere", true), ("Cucinare", true) })
+                s.Store.Goals.Add(new Goal { Id = s.Store.NextId(), PatientId = maria.Id, Title = title, Type = "spontaneous", Completed = done, CreatedAt = DateTime.Now });
 
             MedicLogin(s);
             Tap(s, "Maria Rossi");
-            Wait(s, "labelName: \"Paziente Maria Rossi\"", "illnessLabel: \"Diabete\\n\"", "chartAdherenceWeekLabel: \"85%\"");
+            Wait(s, "labelName: \"Paziente Maria Rossi\"", "illnessLabel: \"Diabete\\n\"", "chartAdherenceWeekLabel: \"85%\"", "stepsTxt: \"7.000\"", "kmTxt: \"5,60\"");
             Tap(s, "Umore");
             s.Screen.WaitFor("titleLabel: \"Dettaglio umore\"");
-            s.Screen.Back();
+            Back(s, "DetailPatient");
             Tap(s, "Obiettivi");
-            s.Screen.WaitFor("Camminare ogni giorno");
-            s.Screen.Back();
+            Assert.DoesNotContain("Leggere", s.Screen.WaitFor("Camminare ogni giorno"));
+            Back(s, "DetailPatient");
             Tap(s, "Traguardi");
-            s.Screen.WaitFor("== GoalsAchievedFromMedic");
-            s.Screen.Back();
-            s.Screen.Back();
+            Wait(s, "5 KM OUTDOOR\"", "Hai concluso 2 attività create da te");
+            Back(s, "DetailPatient");
+            Back(s, "HomeMedic");
             Logout(s);
 
             CaregiverLogin(s);
@@ -234,6 +245,10 @@ namespace Galtadex.Tests
             s.Screen.WaitFor("== DetailPatientBox");
             Tap(s, "#2");
             Wait(s, "== PatientInfo", "Label: \"Diabete\"", "nameLabel: \"Anna Conti\"", "nameLabel: \"Giulia Rossi\"");
+            s.Screen.WaitFor("goalsArrow");
+            Tap(s, "Traguardi personali raggiunti:");
+            s.Screen.WaitFor("5 KM OUTDOOR\"");
+            Back(s, "PatientInfo");
             Tap(s, "Diagnosi");
             s.Screen.WaitFor("textLabel: \"Asma\"");
             Tap(s, "Asma");
@@ -242,6 +257,52 @@ namespace Galtadex.Tests
             s.Screen.Answer("CHIUDI");
             Wait(s, "== PatientInfo", "Label: \"Asma\"");
             Assert.Equal(new[] { "Asma", "Diabete" }, maria.Pathologies.Select(p => p.Name).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void The_caregiver_summary_averages_the_days_of_the_selected_period()
+        {
+            using var s = new Session();
+            Link(s, "maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
+            Diary(s, "maria.rossi@example.com", (0, false, 2), (DateTime.Today.DayOfWeek == DayOfWeek.Monday ? -1 : 1, true, 5));
+            MedicLogin(s, "giulia.rossi@example.com", "Caregiver1");
+            Wait(s, "moodLabel: \"2\"", "adherenceLabel: \"0%\"");
+
+            Tap(s, "Settimana");
+            Wait(s, "moodLabel: \"3.5\"", "adherenceLabel: \"50%\"");
+        }
+
+        [Fact]
+        public void A_link_changes_only_while_pending_and_after_the_user_confirms()
+        {
+            using var s = new Session();
+            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "accepted");
+            Link(s, "luca.bianchi@example.com", "anna.conti@example.com", "pending");
+            MedicLogin(s);
+
+            Tap(s, "pendingPatientsStrip");
+            Tap(s, "Luca Bianchi");
+            s.Screen.WaitFor("== PatientConnectionHandler");
+            s.Store.Links[1].Status = "canceled";
+            Tap(s, "Accetta");
+            Assert.Contains("== PatientConnectionHandler", s.Screen.WaitFor("[alert] Errore: Si è verificato un errore, riprovare a breve"));
+            s.Screen.Answer("CHIUDI");
+            Assert.Equal("canceled", s.Store.Links[1].Status);
+            Back(s, "PendingPatient");
+            Back(s, "HomeMedic");
+
+            Tap(s, "Maria Rossi");
+            Tap(s, "unlinkBtn");
+            s.Screen.WaitFor("[alert] Scollegati: Vuoi scollegarti da Maria Rossi?");
+            s.Screen.Answer("No");
+            Assert.Equal("accepted", s.Store.Links[0].Status);
+            Tap(s, "unlinkBtn");
+            s.Screen.Answer("Sì");
+            s.Screen.WaitFor("Scollegamento eseguito correttamente");
+            s.Screen.Answer("CHIUDI");
+            Assert.Equal("canceled", s.Store.Links[0].Status);
+            s.Screen.WaitFor("== HomeMedic");
+            Assert.DoesNotContain("Maria Rossi", s.Screen.Settle());
         }
     }
 }
