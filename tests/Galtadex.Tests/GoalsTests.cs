@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using GaltadexServer;
 using Xunit;
 
@@ -44,7 +43,6 @@ namespace Galtadex.Tests
         [Fact]
         public void Levels_and_badges_come_from_the_stored_points_goals_and_adherence_and_the_points_are_sent_back()
         {
-            Thread.Sleep(4500); // the app of the test before sends its points 4 s after its goals page starts
             using var session = new Session();
             Store s = session.Store;
             User maria = s.ByEmail("maria.rossi@example.com");

@@ -163,7 +163,6 @@ namespace Galtadex.Tests
             var network = s.Screen.WaitFor("nameLabel: \"Giulia Rossi\"");
             Assert.Matches("statusLabel: \"\"\n.*\n.*\n.*nameLabel: \"Giulia Rossi\"", network);
             Assert.DoesNotContain("Anna Conti", network);
-            Thread.Sleep(4500); // the patient's home sends its points 4 s after it opens: not into the next test's app
         }
 
         [Fact]
