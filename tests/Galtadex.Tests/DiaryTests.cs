@@ -201,6 +201,98 @@ namespace Galtadex.Tests
             See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 {days[4]}=100 {days[5]}=100 ND=0\"");
         }
 
+        /// <summary>Job 13 from the profile and the diary: the profile's statistics truncate the mood averages and count a day adherent
+        /// when its doses were all taken or, after sign-up, nothing was recorded (59 of the year's 365 days: 16%); the diary blocks'
+        /// figures open the last seven days' charts.</summary>
+        [Fact]
+        public void The_profile_s_statistics_and_the_diary_s_charts_show_mood_adherence_and_steps()
+        {
+            using var session = new Session();
+            Store store = session.Store;
+            User maria = store.ByEmail("maria.rossi@example.com");
+            maria.CreatedAt = DateTime.Today.AddDays(-60);
+            maria.Steps[Ago(1)] = 4321;
+            PatientDrug drug = Therapy(store, maria);
+            Took(store, drug, Ago(1), false);
+            Took(store, drug, Ago(2), true);
+            Felt(store, maria, Ago(0), 4);
+            Felt(store, maria, Ago(2), 5);
+            Felt(store, maria, Ago(50), 1);
+            session.Login("maria.rossi@example.com", "Paziente1");
+            for (See(session, "Complimenti!"); session.Screen.Settle().Contains("== BadgePopup");)
+                session.Screen.Tap("Complimenti!");
+            session.Screen.Tap("imgProfile");
+            See(session, "== Settings");
+            session.Screen.Tap("Statistiche");
+
+            string screen = See(session, "moodYearLabel: \"3\"");
+            Assert.Contains("chartMoodWeek: \"=4\"", screen);
+            Assert.Contains("moodMonthLabel: \"4\"", screen);
+            Assert.Contains("chartAdherenceWeekLabel: \"85%\"", screen);
+            Assert.Contains($"adherencePercentageMonthLabel: \"{(DateTime.Today.Day - 1) * 100 / DateTime.Today.Day}%\"", screen);
+            Assert.Contains("adherencePercentageYearLabel: \"16%\"", screen);
+            Assert.Contains("stepsTxt: \"4.321\"", screen);
+            Assert.Contains("kmTxt: \"3,46\"", screen);
+
+            session.Screen.Back();
+            See(session, "== Home2");
+            session.Screen.Tap("Diario");
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Settimana");
+            See(session, "weekPeriodSelector");
+            session.Screen.Tap("moodBar");
+            string[] days = Enumerable.Range(1, 7).Select(i => DateTime.Today.AddDays(i - 8).Day.ToString()).ToArray();
+            Assert.Contains("Dettaglio umore", See(session, $"chartView: \"ND=0 ND=0 ND=0 ND=0 ND=0 {days[5]}=5 ND=0\""));
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+            session.Screen.Tap("boxesContainer");
+            See(session, $"chartView: \"{string.Join(" ", days.Take(6).Select(d => d + "=100"))} ND=0\"");
+            Logout(session);
+        }
+
+        /// <summary>The year's charts: a month's mood averages all its days, a day without a mood as 2.5 and a future one as 0, and a month
+        /// of nothing but 2.5 is N.D.; a month's adherence is its fully adherent days over all its days, future ones included.</summary>
+        [Fact]
+        public void The_year_s_charts_average_each_month_over_all_its_days()
+        {
+            using var session = new Session();
+            Store store = session.Store;
+            User maria = store.ByEmail("maria.rossi@example.com");
+            maria.CreatedAt = DateTime.Today.AddDays(-400);
+            Took(store, Therapy(store, maria), Ago(0), false);
+            Felt(store, maria, Ago(0), 1);
+            session.Login("maria.rossi@example.com", "Paziente1");
+            for (See(session, "Complimenti!"); session.Screen.Settle().Contains("== BadgePopup");)
+                session.Screen.Tap("Complimenti!");
+            session.Screen.Tap("Diario");
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Anno");
+            See(session, "yearPeriodSelector");
+
+            int month = DateTime.Today.Month - 1, day = DateTime.Today.Day, days = DateTime.DaysInMonth(DateTime.Today.Year, month + 1);
+            string Chart(Func<int, string> value) => $"chartView: \"{string.Join(" ", Enumerable.Range(0, 12).Select(i => value(i) ?? "ND=0"))}\"";
+            session.Screen.Tap("moodBar");
+            See(session, Chart(i => i == month ? "GFMAMGLASOND"[i] + "=" + (((day - 1) * 2.5f + 1) / days).ToString(CultureInfo.InvariantCulture) : null));
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+            session.Screen.Tap("boxesContainer");
+            See(session, Chart(i => i < month || i == month && day > 1 ? "GFMAMGLASOND"[i] + "=" + (i < month ? 100 : (day - 1) * 100 / days) : null));
+            Logout(session);
+        }
+
+        /// <summary>Logs out from the diary's chart through the home: the badge checks of this login hold its profile and would answer the next login in this process.</summary>
+        static void Logout(Session session)
+        {
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Home");
+            See(session, "== Home2");
+            session.Screen.Tap("imgProfile");
+            session.Screen.Tap("Logout");
+            session.Screen.Answer("Sì");
+            See(session, "== UserCaregiverLogin");
+        }
+
         static DateOnly Ago(int days) => DateOnly.FromDateTime(DateTime.Today.AddDays(-days));
 
         /// <summary>The lines of the PDF file that the export page says it saved.</summary>

@@ -73,6 +73,8 @@ namespace Galtadex.Views.Patient.Profile
                     CreateRow(CreateSectionName("Terapia"), OpenTherapy),
                     CreateDivider(),
                     CreateRow(CreateSectionName("Persone"), OpenNetwork),
+                    CreateDivider(),
+                    CreateRow(CreateSectionName("Statistiche"), OpenStats),
                     CreateDivider()
                 }
             };
@@ -334,6 +336,11 @@ namespace Galtadex.Views.Patient.Profile
         async void OpenNetwork(object sender, EventArgs e)
         {
             App.CloseAndOpenPage(this, new NetworkPage());
+        }
+
+        async void OpenStats(object sender, EventArgs e)
+        {
+            App.CloseAndOpenPage(this, new ListStats());
         }
 
         async void OpenNotification(object sender, EventArgs e)
