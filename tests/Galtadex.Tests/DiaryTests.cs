@@ -247,7 +247,6 @@ namespace Galtadex.Tests
             See(session, "== DiaryPage");
             session.Screen.Tap("boxesContainer");
             See(session, $"chartView: \"{string.Join(" ", days.Take(6).Select(d => d + "=100"))} ND=0\"");
-            Logout(session);
         }
 
         /// <summary>The year's charts: a month's mood averages all its days, a day without a mood as 2.5 and a future one as 0, and a month
@@ -277,20 +276,6 @@ namespace Galtadex.Tests
             See(session, "== DiaryPage");
             session.Screen.Tap("boxesContainer");
             See(session, Chart(i => i < month || i == month && day > 1 ? "GFMAMGLASOND"[i] + "=" + (i < month ? 100 : (day - 1) * 100 / days) : null));
-            Logout(session);
-        }
-
-        /// <summary>Logs out from the diary's chart through the home: the badge checks of this login hold its profile and would answer the next login in this process.</summary>
-        static void Logout(Session session)
-        {
-            session.Screen.Back();
-            See(session, "== DiaryPage");
-            session.Screen.Tap("Home");
-            See(session, "== Home2");
-            session.Screen.Tap("imgProfile");
-            session.Screen.Tap("Logout");
-            session.Screen.Answer("Sì");
-            See(session, "== UserCaregiverLogin");
         }
 
         static DateOnly Ago(int days) => DateOnly.FromDateTime(DateTime.Today.AddDays(-days));

@@ -35,9 +35,7 @@ namespace Galtadex.Tests
             Assert.True(goal.Completed);
 
             session.Screen.Tap("Raggiunti");
-            string screen = session.Screen.WaitFor("dateTxt: \"Leggere un libro\"");
-            Assert.Contains("num_spont: \"1\"", screen);
-            Assert.Contains("pointsTxt: \"Attività personali: Livello 1\"", screen);
+            session.Screen.WaitUntil(s => s.Contains("dateTxt: \"Leggere un libro\"") && s.Contains("num_spont: \"1\"") && s.Contains("pointsTxt: \"Attività personali: Livello 1\""), "the reached goal, its count and level");
         }
 
         [Fact]

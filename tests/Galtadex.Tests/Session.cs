@@ -42,13 +42,12 @@ namespace Galtadex.Tests
         }
 
         /// <summary>Starts the app as a new process would: App's static state as it is at first, no page of an
-        /// earlier run left to answer messages.</summary>
+        /// earlier run subscribed to messages.</summary>
         static Screen Launch()
         {
             foreach ((FieldInfo field, object value) in firstState)
                 field.SetValue(null, value is System.Collections.ICollection ? Activator.CreateInstance(field.FieldType) : value);
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
+            typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             return Screen.Launch();
         }
 

@@ -31,6 +31,7 @@ namespace Xamarin.Forms
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
+            ShowDialogs();
             if (IsInitialized)
                 return;
             Device.PlatformServices = new HeadlessPlatformServices();
@@ -38,10 +39,18 @@ namespace Xamarin.Forms
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<SystemResources>();
             DependencyService.Register<PropertiesDeserializer>();
+            IsInitialized = true;
+        }
+
+        /// <summary>Like the Android platform for each activity, the screen shows the alerts, action sheets and prompts of the pages.</summary>
+        static void ShowDialogs()
+        {
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(typeof(Forms), Page.AlertSignalName);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(typeof(Forms), Page.ActionSheetSignalName);
+            MessagingCenter.Unsubscribe<Page, PromptArguments>(typeof(Forms), Page.PromptSignalName);
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Forms), Page.AlertSignalName, (page, args) => HeadlessScreen.Show(args));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Forms), Page.ActionSheetSignalName, (page, args) => HeadlessScreen.Show(args));
             MessagingCenter.Subscribe<Page, PromptArguments>(typeof(Forms), Page.PromptSignalName, (page, args) => HeadlessScreen.Show(args));
-            IsInitialized = true;
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Galtadex.Extensions;
 using Galtadex.Models.WS;
 using Galtadex.Utils;
@@ -20,6 +21,7 @@ namespace Galtadex.Views.Patient.Diary
         /// stays the empty list set in the constructor.
         /// </summary>
         IList<Survey> surveys;
+        Task quizzes;
         int patientId;
         DateTime patientCreationDate;
 
@@ -37,9 +39,8 @@ namespace Galtadex.Views.Patient.Diary
             surveys = new List<Survey>();
             patientId = _patientId;
             patientCreationDate = _patientCreationDate;
-            // Not awaited, so the first RetrieveComments can run before surveys arrive and list
-            // days without their questionnaires.
-            GetQuizes();
+            // Awaited by RetrieveComments, so the days are listed with their questionnaires.
+            quizzes = GetQuizes();
             topSelector.Init(startD, endD, viewStr);
             moodBlock.SetImgTitleTxt("Dettaglio umore");
             moodBlock.ShowExportIcon();
@@ -70,6 +71,7 @@ namespace Galtadex.Views.Patient.Diary
                     dateEndDate.ToString("yyyy-MM-dd")
                 );
 
+            await quizzes;
             // The temporary list is cleared only after the await; two quick period changes can
             // both finish and fill the list twice.
             RowMoodListTmp.Clear();
@@ -173,7 +175,7 @@ namespace Galtadex.Views.Patient.Diary
         }
 
 
-        private async void GetQuizes() 
+        private async Task GetQuizes() 
         {
             var response = await ApiManager.GetSurveysList(patientId);
 
