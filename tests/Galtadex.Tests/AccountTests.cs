@@ -227,9 +227,7 @@ namespace Galtadex.Tests
             s.WaitFor("[alert] Grazie: Inserimento avvenuto correttamente.");
             s.Answer("CHIUDI");
 
-            string screen = s.WaitFor("\"Modifica\"");
-            Assert.Contains("Label: \"Ipertensione\"", screen);
-            Assert.Contains("Label: \"Celiachia\"", screen);
+            s.WaitUntil(screen => screen.Contains("\"Modifica\"") && screen.Contains("Label: \"Ipertensione\"") && screen.Contains("Label: \"Celiachia\""), "the saved pathologies shown again");
             Assert.Equal(new[] { "Ipertensione", "Celiachia" }, session.Store.ByEmail("luca.bianchi@example.com").Pathologies.Select(p => p.Name));
         }
 

@@ -35,7 +35,9 @@ namespace Galtadex.Tests
             Assert.True(goal.Completed);
 
             session.Screen.Tap("Raggiunti");
-            session.Screen.WaitUntil(s => s.Contains("dateTxt: \"Leggere un libro\"") && s.Contains("num_spont: \"1\"") && s.Contains("pointsTxt: \"Attività personali: Livello 1\""), "the reached goal, its count and level");
+            session.Screen.WaitUntil(s => s.Contains("dateTxt: \"Leggere un libro\"") && s.Contains("num_spont: \"1\""), "the reached goal and its count");
+            session.Screen.Tap("sl_spont");
+            session.Screen.WaitFor("pointsTxt: \"Attività personali: Livello 1\"");
         }
 
         [Fact]
