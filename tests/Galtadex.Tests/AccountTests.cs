@@ -237,7 +237,7 @@ namespace Galtadex.Tests
             using var session = new Session();
             Screen s = session.Screen;
             User maria = session.Store.ByEmail("maria.rossi@example.com");
-            session.Store.Links.Add(new Link { Id = session.Store.NextId(), PatientId = maria.Id, OtherId = session.Store.ByEmail("anna.conti@example.com").Id, Kind = "medic", Status = "accepted" });
+            session.Link("maria.rossi@example.com", "anna.conti@example.com");
             s.WaitFor("== FirstPage");
             s.Tap("Sei un medico? Accedi qui");
             s.Type("EmailEntry", "anna.conti@example.com");

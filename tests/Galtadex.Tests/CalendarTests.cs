@@ -9,14 +9,6 @@ namespace Galtadex.Tests
     /// <summary>Job 16: calendar events, from the patient's calendar to the home of a tagged medic.</summary>
     public class CalendarTests
     {
-        /// <summary>Links a patient to a medic or caregiver as if the request had been accepted.</summary>
-        internal static void Link(Session session, string patient, string other)
-        {
-            Store s = session.Store;
-            User o = s.ByEmail(other);
-            s.Links.Add(new GaltadexServer.Link { Id = s.NextId(), PatientId = s.ByEmail(patient).Id, OtherId = o.Id, Kind = o.Discr, Status = "accepted" });
-        }
-
         /// <summary>Another phone on the same server: the app starts with no saved login.</summary>
         internal static void NewPhone(Session session)
         {
@@ -78,7 +70,7 @@ namespace Galtadex.Tests
         public void A_tagged_medic_sees_the_event_on_the_home_and_in_the_calendar()
         {
             using var session = new Session();
-            Link(session, "maria.rossi@example.com", "anna.conti@example.com");
+            session.Link("maria.rossi@example.com", "anna.conti@example.com");
             session.Login("maria.rossi@example.com", "Paziente1");
             session.Screen.WaitFor("== Home2");
             AddEvent(session, "Controllo", "Anna Conti");

@@ -172,9 +172,9 @@ namespace Galtadex.Tests
         {
             using var session = new Session();
             Store store = session.Store;
-            User maria = store.ByEmail("maria.rossi@example.com"), anna = store.ByEmail("anna.conti@example.com");
+            User maria = store.ByEmail("maria.rossi@example.com");
             maria.CreatedAt = DateTime.Today.AddDays(-3);
-            store.Links.Add(new Link { Id = store.NextId(), PatientId = maria.Id, OtherId = anna.Id, Kind = "medic", Status = "accepted" });
+            session.Link("maria.rossi@example.com", "anna.conti@example.com");
             PatientDrug drug = Therapy(store, maria);
             for (int i = 1; i <= 2; i++)
             {

@@ -18,7 +18,7 @@ namespace Galtadex.Tests
         public void An_assistance_activity_is_added_and_the_help_request_reaches_the_caregiver()
         {
             using var session = new Session();
-            CalendarTests.Link(session, "luca.bianchi@example.com", "paolo.verdi@example.com");
+            session.Link("luca.bianchi@example.com", "paolo.verdi@example.com");
             session.Login("luca.bianchi@example.com", "Paziente2");
             OpenHelp(session);
             session.Screen.WaitFor("txt2: \"Ogni volta che avrai bisogno di assistenza la lista con le attività sarà inviata a Paolo Verdi\"");
@@ -50,7 +50,7 @@ namespace Galtadex.Tests
             session.Screen.WaitFor("== HelpPrePage");
             Assert.Contains("Unisci familiare caregiver", session.Screen.Render());
 
-            CalendarTests.Link(session, "luca.bianchi@example.com", "anna.conti@example.com");
+            session.Link("luca.bianchi@example.com", "anna.conti@example.com");
             session.Restart();
             OpenHelp(session);
             session.Screen.WaitFor("== HelpAddActivity");

@@ -12,12 +12,6 @@ namespace Galtadex.Tests
     {
         static readonly DateOnly Today = DateOnly.FromDateTime(DateTime.Now);
 
-        static void Link(Session s, string patient, string other, string status)
-        {
-            var o = s.Store.ByEmail(other);
-            s.Store.Links.Add(new Link { Id = s.Store.NextId(), PatientId = s.Store.ByEmail(patient).Id, OtherId = o.Id, Kind = o.Discr, Email = o.Email, Status = status });
-        }
-
         /// <summary>A daily dose from a month ago, taken or missed on the given days, and the moods of those days.</summary>
         static void Diary(Session s, string patient, params (int daysAgo, bool taken, int mood)[] days)
         {
@@ -102,9 +96,9 @@ namespace Galtadex.Tests
         public void The_medic_and_the_caregiver_see_their_summaries_pending_strip_and_counts_of_low_adherence_and_mood()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "accepted");
-            Link(s, "luca.bianchi@example.com", "anna.conti@example.com", "pending");
-            Link(s, "maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
+            s.Link("maria.rossi@example.com", "anna.conti@example.com", "accepted");
+            s.Link("luca.bianchi@example.com", "anna.conti@example.com", "pending");
+            s.Link("maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
             Diary(s, "maria.rossi@example.com", (0, false, 2));
 
             MedicLogin(s);
@@ -127,8 +121,8 @@ namespace Galtadex.Tests
         public void Pending_requests_are_refused_by_the_medic_and_accepted_by_the_caregiver_and_the_patient_network_shows_it()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "pending");
-            Link(s, "maria.rossi@example.com", "giulia.rossi@example.com", "pending");
+            s.Link("maria.rossi@example.com", "anna.conti@example.com", "pending");
+            s.Link("maria.rossi@example.com", "giulia.rossi@example.com", "pending");
             Pathologies(s, "maria.rossi@example.com", "Asma");
 
             MedicLogin(s);
@@ -169,8 +163,8 @@ namespace Galtadex.Tests
         public void The_medic_finds_patients_by_name_letter_all_low_adherence_low_mood_and_diagnosis()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "accepted");
-            Link(s, "luca.bianchi@example.com", "anna.conti@example.com", "accepted");
+            s.Link("maria.rossi@example.com", "anna.conti@example.com", "accepted");
+            s.Link("luca.bianchi@example.com", "anna.conti@example.com", "accepted");
             Pathologies(s, "maria.rossi@example.com", "Diabete", "Ipertensione");
             Pathologies(s, "luca.bianchi@example.com", "Asma");
             Diary(s, "maria.rossi@example.com", (0, false, 4));
@@ -215,8 +209,8 @@ namespace Galtadex.Tests
         public void A_patient_detail_shows_charts_goals_and_people_and_the_caregiver_edits_the_diagnosis()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "accepted");
-            Link(s, "maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
+            s.Link("maria.rossi@example.com", "anna.conti@example.com", "accepted");
+            s.Link("maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
             Pathologies(s, "maria.rossi@example.com", "Diabete");
             Diary(s, "maria.rossi@example.com", (1, true, 4), (2, false, 5));
             var maria = s.Store.ByEmail("maria.rossi@example.com");
@@ -262,7 +256,7 @@ namespace Galtadex.Tests
         public void The_caregiver_summary_averages_the_days_of_the_selected_period()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
+            s.Link("maria.rossi@example.com", "giulia.rossi@example.com", "accepted");
             Diary(s, "maria.rossi@example.com", (0, false, 2), (DateTime.Today.DayOfWeek == DayOfWeek.Monday ? -1 : 1, true, 5));
             MedicLogin(s, "giulia.rossi@example.com", "Caregiver1");
             Wait(s, "moodLabel: \"2\"", "adherenceLabel: \"0%\"");
@@ -275,8 +269,8 @@ namespace Galtadex.Tests
         public void A_link_changes_only_while_pending_and_after_the_user_confirms()
         {
             using var s = new Session();
-            Link(s, "maria.rossi@example.com", "anna.conti@example.com", "accepted");
-            Link(s, "luca.bianchi@example.com", "anna.conti@example.com", "pending");
+            s.Link("maria.rossi@example.com", "anna.conti@example.com", "accepted");
+            s.Link("luca.bianchi@example.com", "anna.conti@example.com", "pending");
             MedicLogin(s);
 
             Tap(s, "pendingPatientsStrip");

@@ -169,9 +169,7 @@ namespace Galtadex.Tests
         public void A_linked_caregiver_is_suspended_resumed_and_removed()
         {
             using var session = new Session();
-            Store store = session.Store;
-            Link link = new Link { Id = store.NextId(), PatientId = store.ByEmail("luca.bianchi@example.com").Id, OtherId = store.ByEmail("paolo.verdi@example.com").Id, Kind = "caregiver", Status = "accepted" };
-            store.Links.Add(link);
+            Link link = session.Link("luca.bianchi@example.com", "paolo.verdi@example.com");
             Screen s = OpenProfile(session, "luca.bianchi@example.com", "Paziente2", "Persone");
 
             void Act(string question, string button, string answer, string status, string shown)

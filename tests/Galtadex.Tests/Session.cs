@@ -59,6 +59,15 @@ namespace Galtadex.Tests
             Screen = Launch();
         }
 
+        /// <summary>Links a patient to a medic or caregiver on the server, as if the request had been made (and accepted).</summary>
+        public Link Link(string patient, string other, string status = "accepted")
+        {
+            User o = Store.ByEmail(other);
+            var link = new Link { Id = Store.NextId(), PatientId = Store.ByEmail(patient).Id, OtherId = o.Id, Kind = o.Discr, Email = o.Email, Status = status };
+            Store.Links.Add(link);
+            return link;
+        }
+
         /// <summary>From the first page through the patient and caregiver login to the home of the user's role.</summary>
         public void Login(string email, string password)
         {
