@@ -14,6 +14,10 @@ namespace Galtadex.Tests
             session.Login("maria.rossi@example.com", "Paziente1");
             session.Screen.WaitFor("== Home2");
             session.Screen.Tap("Novità");
+            // The page asks for the news while the moods that set the patient's tag are still on their way.
+            session.Screen.WaitFor("titleLabel:");
+            session.Screen.WaitUntil(_ => App.tagIM, "the im tag");
+            session.Screen.Tap("Tutte");
             string screen = session.Screen.WaitFor("titleLabel: \"Parlare con chi ci assiste\"");
             Assert.Contains("titleLabel: \"Come ricordarsi di prendere i farmaci\"", screen);
             Assert.DoesNotContain("La dieta mediterranea", screen);
