@@ -30,7 +30,7 @@ namespace Galtadex.Tests
         }
 
         [Fact]
-        public void An_event_is_added_edited_and_deleted_and_an_empty_title_is_refused()
+        public void An_event_is_added_edited_completed_and_deleted_and_an_empty_title_is_refused()
         {
             using var session = new Session();
             session.Login("maria.rossi@example.com", "Paziente1");
@@ -51,7 +51,12 @@ namespace Galtadex.Tests
             session.Screen.Tap("imgCalendar");
             session.Screen.WaitFor("titleLabel: \"Visita\"");
             session.Screen.Tap("Visita");
-            session.Screen.WaitFor("[sheet] Visita: Modifica | Elimina");
+            session.Screen.WaitFor("[sheet] Visita: Modifica | Completa | Elimina");
+            session.Screen.Answer("Completa");
+            session.Screen.WaitUntil(_ => session.Store.Events.Single().Completed, "the event completed");
+            session.Screen.Settle();
+            session.Screen.Tap("Visita");
+            session.Screen.WaitFor("[sheet]");
             session.Screen.Answer("Modifica");
             session.Screen.WaitFor("popupTitle: \"Modifica evento\"");
             session.Screen.Type("titleLabel", "Visita cardiologica");

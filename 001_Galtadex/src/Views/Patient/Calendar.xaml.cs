@@ -164,14 +164,14 @@ namespace Galtadex.Views.Patient
 
         private async void OnRowEventClick(CalendarEvent evt)
         {
-            // Only the creator of an event gets the edit/delete sheet; taps on other events are
-            // ignored.
+            // Only the creator of an event gets the edit/complete/delete sheet; taps on other
+            // events are ignored.
             if (evt.Creator.Id != App.CurrentUser.Id)
                 return;
 
             // Choices are compared below by their displayed Italian text, so renaming a button
             // label must be matched in the checks.
-            string option = await DisplayActionSheet(evt.Title, "Annulla", null, "Modifica", "Elimina");
+            string option = await DisplayActionSheet(evt.Title, "Annulla", null, "Modifica", "Completa", "Elimina");
 
             if (option != "Annulla")
             {
@@ -195,6 +195,15 @@ namespace Galtadex.Views.Patient
                     // Edit passes the event to the popup; the page reloads when the popup sends
                     // NewCalendarEventAddedEvent.
                     await PopupNavigation.PushAsync(new Patient.Popup.PopupAddEvent(currentSelDate, false, evt));
+                }
+                else if (option == "Completa")
+                {
+                    var response = await ApiManager.CompleteCalendarEvent(evt.Id);
+
+                    if (response.IsSuccessful())
+                        GetCalendarEvents("all");
+                    else
+                        await DisplayAlert("Errore", "Si è verificato un errore, riprovare a breve", "CHIUDI");
                 }
 
             }
