@@ -238,11 +238,7 @@ namespace Galtadex.Tests
             Screen s = session.Screen;
             User maria = session.Store.ByEmail("maria.rossi@example.com");
             session.Link("maria.rossi@example.com", "anna.conti@example.com");
-            s.WaitFor("== FirstPage");
-            s.Tap("Sei un medico? Accedi qui");
-            s.Type("EmailEntry", "anna.conti@example.com");
-            s.Type("PasswordEntry", "Medico1");
-            s.Tap("Accedi");
+            session.MedicLogin("anna.conti@example.com", "Medico1");
             s.WaitFor("== WelcomePage");
             s.Tap("Inizia");
             s.WaitFor("== HomeMedic");

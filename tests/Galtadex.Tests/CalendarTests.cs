@@ -83,12 +83,7 @@ namespace Galtadex.Tests
             Assert.Equal(new[] { session.Store.ByEmail("anna.conti@example.com").Id }, session.Store.Events.Single().TaggedIds);
 
             NewPhone(session);
-            session.Screen.WaitFor("== FirstPage");
-            session.Screen.Tap("Sei un medico? Accedi qui");
-            session.Screen.WaitFor("== MedicLoginSignup");
-            session.Screen.Type("EmailEntry", "anna.conti@example.com");
-            session.Screen.Type("PasswordEntry", "Medico1");
-            session.Screen.Tap("Accedi");
+            session.MedicLogin("anna.conti@example.com", "Medico1");
             session.Screen.WaitFor("== WelcomePage");
             session.Screen.Tap("Inizia");
             session.Screen.WaitFor("boxTxt: \"" + DateTime.Today.ToString("dd-MM-yyyy") + "\\nControllo\"");

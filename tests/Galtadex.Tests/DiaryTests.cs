@@ -181,11 +181,7 @@ namespace Galtadex.Tests
                 Felt(store, maria, Ago(i), 2 + i);
                 Took(store, drug, Ago(i), i == 2);
             }
-            session.Screen.WaitFor("== FirstPage");
-            session.Screen.Tap("Sei un medico? Accedi qui");
-            session.Screen.Type("EmailEntry", "anna.conti@example.com");
-            session.Screen.Type("PasswordEntry", "Medico1");
-            session.Screen.Tap("buttonLabel");
+            session.MedicLogin("anna.conti@example.com", "Medico1");
             See(session, "Inizia");
             session.Screen.Tap("Inizia");
             See(session, "Maria Rossi");

@@ -79,6 +79,17 @@ namespace Galtadex.Tests
             Screen.Tap("Accedi");
         }
 
+        /// <summary>From the first page through the medic's login; the app then opens WelcomePage or the medic's home.</summary>
+        public void MedicLogin(string email, string password)
+        {
+            Screen.WaitFor("== FirstPage");
+            Screen.Tap("Sei un medico? Accedi qui");
+            Screen.WaitFor("== MedicLoginSignup");
+            Screen.Type("EmailEntry", email);
+            Screen.Type("PasswordEntry", password);
+            Screen.Tap("Accedi");
+        }
+
         /// <summary>Closes the app and stops the server. Work that the app delays off its main thread (GoalsFinish sends
         /// its points 4 s after it loads) still runs in this process: it is let fail against the stopped server
         /// before a next session points the app elsewhere.</summary>
