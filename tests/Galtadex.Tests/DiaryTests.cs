@@ -173,7 +173,7 @@ namespace Galtadex.Tests
             using var session = new Session();
             Store store = session.Store;
             User maria = store.ByEmail("maria.rossi@example.com");
-            maria.CreatedAt = DateTime.Today.AddDays(-3);
+            maria.CreatedAt = DateTime.Today.AddDays(-3).AddHours(12);
             session.Link("maria.rossi@example.com", "anna.conti@example.com");
             PatientDrug drug = Therapy(store, maria);
             for (int i = 1; i <= 2; i++)

@@ -39,6 +39,7 @@ namespace Galtadex.Tests
             session.Screen.WaitFor("== HelpThankYouPage");
             session.Screen.WaitFor("textLabel: \"Uscire a fare una passeggiata\"");
             session.Screen.WaitUntil(_ => session.Store.ByEmail("luca.bianchi@example.com").HelpRequestCount == 1, "the help request on the server");
+            session.Screen.WaitFor("Luca, ti confermiamo che hai inviato correttamente la richiesta di assistenza a Paolo Verdi.");
         }
 
         [Fact]

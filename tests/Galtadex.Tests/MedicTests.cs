@@ -221,6 +221,8 @@ namespace Galtadex.Tests
             MedicLogin(s);
             Tap(s, "Maria Rossi");
             Wait(s, "labelName: \"Paziente Maria Rossi\"", "illnessLabel: \"Diabete\\n\"", "chartAdherenceWeekLabel: \"85%\"", "stepsTxt: \"7.000\"", "kmTxt: \"5,60\"");
+            Tap(s, "stepsTxt");
+            Assert.StartsWith("== DetailPatient", s.Screen.Settle());
             Tap(s, "Umore");
             s.Screen.WaitFor("titleLabel: \"Dettaglio umore\"");
             Back(s, "DetailPatient");
@@ -236,6 +238,10 @@ namespace Galtadex.Tests
             CaregiverLogin(s);
             Tap(s, "Umore");
             s.Screen.WaitFor("== DetailPatientBox");
+            Tap(s, "day5");
+            Tap(s, "Aderenza");
+            Wait(s, "== DetailAdherence", "chartLabel: \"100%\"");
+            Back(s, "DetailPatientBox");
             Tap(s, "#2");
             Wait(s, "== PatientInfo", "Label: \"Diabete\"", "nameLabel: \"Anna Conti\"", "nameLabel: \"Giulia Rossi\"");
             s.Screen.WaitFor("goalsArrow");

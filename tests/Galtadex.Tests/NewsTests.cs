@@ -36,6 +36,10 @@ namespace Galtadex.Tests
             string picture = Regex.Match(screen, "Image img: \"(.*?)\"").Groups[1].Value;
             byte[] png = new HttpClient().GetByteArrayAsync(picture).Result;
             Assert.Equal(0x89, png[0]);
+            session.Screen.Tap("Chiudi");
+            session.Screen.WaitFor("== News");
+            session.Screen.Tap("imgProfile");
+            session.Screen.WaitFor("== Settings");
         }
     }
 }

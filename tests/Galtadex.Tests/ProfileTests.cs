@@ -37,6 +37,7 @@ namespace Galtadex.Tests
 
             s.Tap("Account e autorizzazioni");
             s.WaitFor("\"20121\"");
+            s.WaitFor("\"3331234567\"");
             s.Tap("Modifica");
             Loaded(s);
             s.Type("Telefono", "3400000001");

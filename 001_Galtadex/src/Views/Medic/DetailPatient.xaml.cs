@@ -443,7 +443,6 @@ namespace Galtadex.Views.Medic
 
         void OnActivityDetailClick(object sender, EventArgs e)
         {
-            Navigation.PushAsync(new Patient.Diary.DetailActivity(DateTime.Today, DateTime.Today, "day"));
         }
 
 

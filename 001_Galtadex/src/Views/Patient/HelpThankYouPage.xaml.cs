@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using Galtadex.Models;
 using Galtadex.Models.WS;
 using Galtadex.Utils;
@@ -34,7 +35,7 @@ namespace Galtadex.Views.Patient
 
 		private string GetCaregiversListNames()
 		{
-			return "";
+			return string.Join(", ", App.ProfileResponse.Data.User.Caregivers.Where(c => c.Status == "accepted").Select(c => ToTitleCase(c.Caregiver.Firstname + " " + c.Caregiver.Lastname)));
 		}
 
 		async void LoadNotCompletedGoals()
@@ -86,8 +87,6 @@ namespace Galtadex.Views.Patient
 
 			if (response.IsSuccessful())
 			{
-				// GetCaregiversListNames always returns an empty string, so the sentence ends with
-				// "a ." after the word.
 				string text = App.CurrentUser.Firstname + ", ti confermiamo che hai inviato correttamente la richiesta di assistenza a " + GetCaregiversListNames()+".";
 
 				var request = new NotificationRequest

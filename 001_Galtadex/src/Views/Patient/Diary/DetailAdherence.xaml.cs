@@ -394,13 +394,13 @@ namespace Galtadex.Views.Patient.Diary
         public async void ShowAdherenceInDateTimeForDrugs(DateTime dateStartDate, DateTime dateEndDate)
         {
 
-            // The drug list is replaced here by the list from the cached profile or a fresh one,
-            // not by the per-role list chosen in the constructor.
-            if (App.ProfileResponse != null)
+            // A patient's drug list is replaced here by the list from the cached profile or a fresh
+            // one; a medic or caregiver keeps the per-role list chosen in the constructor.
+            if (App.CurrentUser.Discr == "patient" && App.ProfileResponse != null)
             {
                 drugsList = App.ProfileResponse.Data.User.PatientDrugs;
             }
-            else
+            else if (App.CurrentUser.Discr == "patient")
             {
                 GetProfileResponse response = await ApiManager.GetProfile();
                 if (response.IsSuccessful())

@@ -15,6 +15,7 @@ namespace Galtadex.Views.Patient.Profile
     {
         private Boolean isIos;
         public PersonalData prevPage;
+        private bool readOnly;
 
         public PersonalData()
         {
@@ -47,11 +48,9 @@ namespace Galtadex.Views.Patient.Profile
             phoneField.SetTextFieldNotEnabled();
             capField.SetTextFieldNotEnabled();
 
-            // In read-only mode an empty phone row is hidden instead of shown blank. Checking the
-            // text is only meaningful after GetUserProfileInfo has filled the fields, which runs
-            // asynchronously from the constructor.
-            if (phoneField.GetText() == null || phoneField.GetText() == "")
-                phoneField.IsVisible = false;
+            // In read-only mode an empty phone row is hidden instead of shown blank, once
+            // GetUserProfileInfo has filled the fields.
+            readOnly = true;
 
             //Switch
             gFitSwitch.IsVisible = false;
@@ -147,6 +146,8 @@ namespace Galtadex.Views.Patient.Profile
             passwordField.SetText("", "Nuova password");
             phoneField.SetText(user.Phone, "Telefono");
             capField.SetText(user.PostalCode, "CAP");
+            if (readOnly)
+                phoneField.IsVisible = !string.IsNullOrEmpty(phoneField.GetText());
         }
 
         private string ToTitleCase(string str)

@@ -341,7 +341,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 return 0;
             }
 
-            if (currentDateTime < patientCreationDate)
+            if (currentDateTime.Date < patientCreationDate.Date)
             {
                 return 0;
             }
@@ -406,7 +406,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
 
             // This check repeats the earlier creation-date check, which already returned for any
             // such day.
-            if (!foundOne && DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) < patientCreationDate)
+            if (!foundOne && DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) < patientCreationDate.Date)
             {
                 return 0;
             }
@@ -491,7 +491,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 }
             }
 
-            if (!foundOne && DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) < patientCreationDate)
+            if (!foundOne && DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) < patientCreationDate.Date)
             {
                 return 0;
             }
