@@ -396,16 +396,19 @@ namespace Galtadex.Views.Patient.Diary
 
             // A patient's drug list is replaced here by the list from the cached profile or a fresh
             // one; a medic or caregiver keeps the per-role list chosen in the constructor.
-            if (App.CurrentUser.Discr == "patient" && App.ProfileResponse != null)
+            if (App.CurrentUser.Discr == "patient")
             {
-                drugsList = App.ProfileResponse.Data.User.PatientDrugs;
-            }
-            else if (App.CurrentUser.Discr == "patient")
-            {
-                GetProfileResponse response = await ApiManager.GetProfile();
-                if (response.IsSuccessful())
+                if (App.ProfileResponse != null)
                 {
-                    drugsList = response.Data.User.PatientDrugs;
+                    drugsList = App.ProfileResponse.Data.User.PatientDrugs;
+                }
+                else
+                {
+                    GetProfileResponse response = await ApiManager.GetProfile();
+                    if (response.IsSuccessful())
+                    {
+                        drugsList = response.Data.User.PatientDrugs;
+                    }
                 }
             }
 
