@@ -34,11 +34,7 @@ namespace Galtadex.Tests
 
         static void MedicLogin(Session s, string email = "anna.conti@example.com", string password = "Medico1")
         {
-            s.Screen.WaitFor("== FirstPage");
-            Tap(s, "Sei un medico? Accedi qui");
-            s.Screen.Type("EmailEntry", email);
-            s.Screen.Type("PasswordEntry", password);
-            Tap(s, "Accedi");
+            s.MedicLogin(email, password);
             Start(s);
         }
 
