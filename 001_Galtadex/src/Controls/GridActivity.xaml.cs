@@ -139,6 +139,8 @@ namespace Galtadex.Controls
             if (permissionIsGranted)
             {
                 // Show data with permissions granted
+                mainGrid.IsVisible = true;
+                noConnectionLabel.IsVisible = false;
                 App.SetUseFitSaluteTrue();
 
                 // Dependency injection of read operation
