@@ -22,9 +22,9 @@ namespace Galtadex.Views.Medic
         /// </summary>
         public static void ApplyIndicatorStyle(Label label, string percentage, Label description, ViewCell viewCell)
         {
-            // A count string always ends in "a" (from "attività"), so any other ending is read as
+            // A count string always ends in "attività", so any other ending is read as
             // a percentage.
-            var isPerc = !percentage.EndsWith("a");
+            var isPerc = !percentage.EndsWith("attività");
             // Parsing uses the invariant culture, so "72.5%" gives 72.5 whatever the device
             // locale. A non-numeric remainder makes Convert throw.
             var floatPerc = isPerc ? Convert.ToDouble(percentage.Replace("%", ""), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble(percentage.Replace(" attività", ""), System.Globalization.CultureInfo.InvariantCulture);
