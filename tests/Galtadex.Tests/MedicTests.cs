@@ -216,7 +216,7 @@ namespace Galtadex.Tests
 
             MedicLogin(s);
             Tap(s, "Maria Rossi");
-            Wait(s, "labelName: \"Paziente Maria Rossi\"", "illnessLabel: \"Diabete\\n\"", "chartAdherenceWeekLabel: \"85%\"", "stepsTxt: \"7.000\"", "kmTxt: \"5,60\"");
+            Wait(s, "labelName: \"Paziente Maria Rossi\"", "illnessLabel: \"Diabete\\n\"", "chartAdherenceWeekLabel: \"85%\"", "stepsTxt: \"7.000\"", "kmTxt: \"5,60\"", "moodMonthLabel: \"4.5\"");
             Tap(s, "stepsTxt");
             Assert.StartsWith("== DetailPatient", s.Screen.Settle());
             Tap(s, "Umore");

@@ -179,9 +179,9 @@ namespace Galtadex.Views.Medic
                 float mean = 0;
                 if (count != 0)
                 {
-                    // tot and count are both ints, so the mean is truncated before it is stored in
-                    // the float. Ratings 4, 4 and 5 give 13 / 3 = 4, not 4.33.
-                    mean = tot / count;
+                    // tot is converted to float before dividing, so the mean keeps its fraction.
+                    // Ratings 4, 4 and 5 give 13 / 3 = 4.33.
+                    mean = (float)tot / count;
                 }
 
                 if (refNum == 1)
