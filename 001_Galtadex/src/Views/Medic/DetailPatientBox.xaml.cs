@@ -29,7 +29,7 @@ namespace Galtadex.Views.Medic
             
             // Only messages for this patient's Id replace the bound user. Updates for other users
             // are ignored.
-            MessagingCenter.Subscribe<App, User>(Application.Current, "UserChanged", (sender, user) =>
+            MessagingCenter.Subscribe<App, User>(this, "UserChanged", (sender, user) =>
             {
                 // Aggiorna il paziente
                 if (user.Id == boundPatient.Id)
