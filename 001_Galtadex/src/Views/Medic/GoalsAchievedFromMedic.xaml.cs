@@ -97,7 +97,7 @@ namespace Galtadex.Views.Medic
                 badgeCounter++;
             }
 
-            if (maxDays >= 25)
+            if (maxDays >= 30)
             {
                 if (addRow)
                 {
