@@ -847,8 +847,8 @@ namespace Galtadex.Views.Medic
             }
             else
             {
-                // The same list instance is assigned each time.
-                alertsContainer.ItemsSource = alertsList;
+                // A fresh copy of the list is assigned each time.
+                alertsContainer.ItemsSource = alertsList.ToList();
                 alertsContainer.IsVisible = true;
 
             }
