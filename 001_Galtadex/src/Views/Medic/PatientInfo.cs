@@ -34,7 +34,7 @@ namespace Galtadex.Views.Medic
             // Only the header and diagnoses follow later user changes. Refresh does not rebuild
             // the goal list, so the achievement count stays as first loaded for this page
             // instance.
-            MessagingCenter.Subscribe<App, User>(Application.Current, "UserChanged", (sender, user) =>
+            MessagingCenter.Subscribe<App, User>(this, "UserChanged", (sender, user) =>
             {
                 if (user.Id == boundPatient.Id)
                 {
