@@ -21,9 +21,9 @@ namespace Galtadex.Views.Medic
                 emptyLabel.Text = "Non sono presenti collegamenti in attesa";
             }
 
-            // Any "PendingPatientsListChangedEvent" from the App triggers a full reload; the
-            // subscription is never removed here.
-            MessagingCenter.Subscribe<App>((App)App.Current, "PendingPatientsListChangedEvent", (sender) => {
+            // Any "PendingPatientsListChangedEvent" from the App triggers a full reload, also while
+            // a pushed page covers this one; the subscription is held by this page.
+            MessagingCenter.Subscribe<App>(this, "PendingPatientsListChangedEvent", (sender) => {
                 PopulateLists();
             }, null);
 
