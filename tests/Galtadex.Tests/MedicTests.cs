@@ -252,6 +252,15 @@ namespace Galtadex.Tests
             s.Screen.Answer("CHIUDI");
             Wait(s, "== PatientInfo", "Label: \"Asma\"");
             Assert.Equal(new[] { "Asma", "Diabete" }, maria.Pathologies.Select(p => p.Name).OrderBy(n => n));
+            Tap(s, "Diagnosi");
+            s.Screen.WaitFor("textLabel: \"Asma\"");
+            Tap(s, "Asma");
+            Tap(s, "Diabete");
+            Tap(s, "Salva");
+            s.Screen.WaitFor("[alert] Grazie");
+            s.Screen.Answer("CHIUDI");
+            s.Screen.WaitFor("== PatientInfo");
+            Assert.Empty(maria.Pathologies);
         }
 
         [Fact]

@@ -55,11 +55,10 @@ namespace Galtadex.Views.Medic
                 }
             }
 
-            // if no pathology was selected we can stop here and simply go back
-            if (pathologiesToSend.Count == 0)
+            // if no pathology was selected and the patient has none stored we can stop here and simply go back
+            if (pathologiesToSend.Count == 0 && !boundPatient.Pathologies.Any())
             {
-                // With nothing ticked, no request is sent, so the patient's stored conditions stay
-                // as they were.
+                // With nothing ticked and nothing stored, no request is needed.
                 await Navigation.PopAsync();
                 return;
             }
