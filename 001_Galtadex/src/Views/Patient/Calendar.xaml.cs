@@ -51,11 +51,6 @@ namespace Galtadex.Views.Patient
 
             }
 
-            // Any sender of this message, including this page after a delete, triggers a full
-            // reload of all events.
-            MessagingCenter.Subscribe<App>(Application.Current, "NewCalendarEventAddedEvent", (sender) => {
-                GetCalendarEvents("all");
-            });
             // Month navigation starts from the current month; these two fields drive the filter in
             // ShowEventsForCurrentMonth.
             currentMonth = DateTime.Now.Month;
@@ -65,6 +60,24 @@ namespace Galtadex.Views.Patient
             BindingContext = this;
             currentSelDate = DateTime.Now;
             GetCalendarEvents("all");
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            // Any sender of this message, including this page after a delete, triggers a full
+            // reload of all events.
+            MessagingCenter.Unsubscribe<App>(this, "NewCalendarEventAddedEvent");
+            MessagingCenter.Subscribe<App>(this, "NewCalendarEventAddedEvent", (sender) => {
+                GetCalendarEvents("all");
+            });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<App>(this, "NewCalendarEventAddedEvent");
         }
 
         /// <summary>
