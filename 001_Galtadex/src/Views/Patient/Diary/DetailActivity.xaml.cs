@@ -17,6 +17,7 @@ namespace Galtadex.Views.Patient.Diary
         List<Models.Goal> goalsList;
         List<DateTime> goalsListDates;
         bool goalsListFilled;
+        int rowsGeneration;
         public DetailActivity(DateTime startD, DateTime endD, string viewStr)
         {
             InitializeComponent();
@@ -35,6 +36,7 @@ namespace Galtadex.Views.Patient.Diary
                 gridActivity.InitInverval(topSelector.startDate, topSelector.endDate);
             // Old rows are cleared before rebuilding, otherwise switching period would append to
             // the previous list.
+            rowsGeneration++;
             while (rowsContainer.Children.Count > 0)
                 rowsContainer.Children.RemoveAt(0);
             // Goals are fetched only once per page; later period changes reuse the cached list.
@@ -138,18 +140,27 @@ namespace Galtadex.Views.Patient.Diary
             if (permissionIsGranted)
             {
                 App.SetUseFitSaluteTrue();
+                var generation = rowsGeneration;
+                Action<double> onSteps = steps => Device.BeginInvokeOnMainThread(() =>
+                {
+                    if (generation == rowsGeneration)
+                        InitiStepsAndKmBlocks(steps);
+                });
                 if (Device.RuntimePlatform == Device.iOS)
-                    DependencyService.Get<Interfaces.IHealthDataGetterIOS>().GetStepsForDay(InitiStepsAndKmBlocks, dateForInit);
+                    DependencyService.Get<Interfaces.IHealthDataGetterIOS>().GetStepsForDay(onSteps, dateForInit);
                 else if (Device.RuntimePlatform == Device.Android)
-                    DependencyService.Get<Interfaces.IHealthDataGetter>().GetStepsForDay(InitiStepsAndKmBlocks, dateForInit);
+                    DependencyService.Get<Interfaces.IHealthDataGetter>().GetStepsForDay(onSteps, dateForInit);
             }
         }
         private void InitiStepsAndKmBlocks(double steps)
         {
             // The health services may call back on a background thread, so rows are built on the
             // main thread; the next day is started only after this day's rows are added.
+            var generation = rowsGeneration;
             Device.InvokeOnMainThreadAsync(() =>
             {
+                if (generation != rowsGeneration)
+                    return;
                 var rowSportActivity = new RowActivity();
                 rowSportActivity.SetDistance(GetDistanceText((int)steps));
                 rowSportActivity.SetDate(GetItalianTextFromDate(dateForInit));
