@@ -84,12 +84,12 @@ namespace Galtadex.Views.Patient.Diary
                                 }
                                 // The first adherence record for this drug and date decides the
                                 // result. If none of its taken times matches the box time, the
-                                // dose counts as missed without looking at later records.
-                                return 0;
+                                // dose is judged below by its due time without looking at later records.
+                                break;
                             }
                         }
                     }
-                    // No record exists for this day. Only past or already-due doses count as
+                    // No taken dose was found for this day. Only past or already-due doses count as
                     // missed; the rest are excluded from the percentage by the -1.
                     if (dateSD > DateTime.Now.Date)
                         return -1;//Neanche da fare
@@ -361,6 +361,7 @@ namespace Galtadex.Views.Patient.Diary
             }
             else
             {
+                await App.HideLoadingPopup();
                 await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("Errore",
                     "Si è verificato un errore, riprovare a breve",
                     "CHIUDI");
