@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Galtadex.Controls;
 using Galtadex.Models;
 using Galtadex.Models.WS;
@@ -729,6 +730,13 @@ namespace Galtadex.Views.Patient.Diary
             }
             else
             {
+                boxValues.Add(-1);
+                if (boxValues.Count == boxToCreate)
+                {
+                    var known = boxValues.Where(v => v != -1).ToList();
+                    chart.Chart = CreateChart(known.Count > 0 ? known.Sum() / known.Count : -1);
+                    await App.HideLoadingPopup();
+                }
                 await Application.Current.MainPage.DisplayAlert("Errore", "Si è verificato un errore, riprovare a breve", "CHIUDI");
             }
         }
@@ -777,8 +785,8 @@ namespace Galtadex.Views.Patient.Diary
         }
 
         /// <summary>
-        /// Here N.D. enters the average as 0 and so lowers the gauge. In CreateBoxMedicineAdherence
-        /// it is stored as -1 and left out.
+        /// Here, as in CreateBoxMedicineAdherence, N.D. is stored as -1 and left out of the
+        /// average.
         /// </summary>
         async void CreateBoxMedicineAdherenceOLD(PatientDrug drug, string adhrenceValue)
         {
@@ -789,11 +797,11 @@ namespace Galtadex.Views.Patient.Diary
 
             if (adhrenceValue == "N.D.")
             {
-                adhrenceValue = "0";
+                adhrenceValue = "-1";
             }
 
-            // The value comes in as "66%" or "0". The percent sign is stripped so int.Parse sees
-            // digits only.
+            // The value comes in as "66%" or "-1". The percent sign is stripped so int.Parse sees
+            // a number only.
             var tmpValForMedia = adhrenceValue.Replace("%", "");
             boxValues.Add(int.Parse(tmpValForMedia));
             // Only the call that brings the count up to boxToCreate draws the gauge and hides the
