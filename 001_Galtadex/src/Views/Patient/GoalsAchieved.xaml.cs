@@ -23,9 +23,9 @@ namespace Galtadex.Views.Patient
         {
             InitializeComponent();
 
-            // The subscription on Application.Current lets other screens reload this list by
+            // The subscription held by this view lets other screens reload this list by
             // sending "ForceUpdateGoalListEvent".
-            MessagingCenter.Subscribe<App>(Application.Current, "ForceUpdateGoalListEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "ForceUpdateGoalListEvent", (sender) =>
             {
                 LoadNotCompletedGoals();
             });
