@@ -20,17 +20,27 @@ namespace Galtadex.Views.Patient
             SetTopText();
             SetInfoText();
 
+            LoadNotCompletedGoals();
+
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
             // Subscribes to a refresh request so the list reloads when the add popup or a row
-            // changes the activities. The handler is never removed, so each new page instance adds
-            // another subscriber.
-            MessagingCenter.Subscribe<App>(App.Current, "ForceUpdateAssistanceGoalListEvent",
+            // changes the activities. The handler is removed when the page disappears.
+            MessagingCenter.Subscribe<App>(this, "ForceUpdateAssistanceGoalListEvent",
                 (sender) =>
                 {
                     LoadNotCompletedGoals();
                 });
+        }
 
-            LoadNotCompletedGoals();
-
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<App>(this, "ForceUpdateAssistanceGoalListEvent");
         }
 
 
