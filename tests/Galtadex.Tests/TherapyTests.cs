@@ -92,6 +92,8 @@ namespace Galtadex.Tests
             TapRow(screen, "Metformina 850 mg", "Sospendi");
             screen.WaitFor("Sospeso");
             Assert.True(drug.Suspended);
+            Quiet(screen);
+            Assert.Empty(Reminders());
 
             TapRow(screen, "Metformina 850 mg", "Elimina");
             screen.WaitUntil(s => s.Contains("== TherapyPage") && !s.Contains("Metformina"), "the medicine deleted");

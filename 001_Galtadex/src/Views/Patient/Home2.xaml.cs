@@ -267,7 +267,7 @@ namespace Galtadex.Views.Patient {
                                         }
                                         
                                     }
-                                    else {
+                                    else if (!(day.Date < drug.StartDate) && !(day.Date > drug.EndDate) && !drug.Suspended) {
                                         App.DrugsNotificationList.Add(idNotific);
                                         CreateNotificationForDrug(idNotific, timeToTake, drug.Drug.Name);
                                     }
@@ -463,7 +463,7 @@ namespace Galtadex.Views.Patient {
 
             // IntervalInDays is parsed as an integer here. Zero or less means the drug has no
             // interval schedule.
-            int interval = int.Parse(drug.IntervalInDays);
+            int interval = drug.IntervalInDays == null ? 0 : int.Parse(drug.IntervalInDays);
             if (interval > 0) {
                 var diff = localDate.Date - drug.StartDate;
                 // The day count is truncated toward zero, so days before the start can also come
@@ -673,7 +673,7 @@ namespace Galtadex.Views.Patient {
                         }
 
                         if (show) {
-                            int interval = int.Parse(drug.IntervalInDays);
+                            int interval = drug.IntervalInDays == null ? 0 : int.Parse(drug.IntervalInDays);
                             if (interval > 0) {
                                 var diff = day.Date - drug.StartDate;
                                 var days = (int)diff.Value.TotalDays; // Difference in days.
