@@ -31,16 +31,20 @@ namespace Galtadex.Views.Patient.MoodAdherence
                 mainChart.ShowWeekMoodChart();
                 ShowResultsRecap(patientId);
             }
+        }
 
-            // These handlers are tied to Application.Current with no matching unsubscribe here, so
-            // they stay registered after the page closes.
-            MessagingCenter.Subscribe<App>(Application.Current, "Chart7DaysClickedEvent", (sender) =>{
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            // These handlers are registered while the page is shown and removed when it disappears.
+            MessagingCenter.Subscribe<App>(this, "Chart7DaysClickedEvent", (sender) =>{
                 weekLabel.IsVisible = true;
                 monthPicker.IsVisible = false;
                 yearPicker.IsVisible = false;
             });
 
-            MessagingCenter.Subscribe<App>(Application.Current, "ChartMonthClickedEvent", (sender) => {
+            MessagingCenter.Subscribe<App>(this, "ChartMonthClickedEvent", (sender) => {
                 // Preselects the current month. If that changes the index, OnMonthPickerChange
                 // fires and sends ChartMonthChangedEvent.
                 monthPicker.SelectedIndex = DateTime.Now.Month -1;
@@ -49,13 +53,21 @@ namespace Galtadex.Views.Patient.MoodAdherence
                 yearPicker.IsVisible = false;
             });
 
-            MessagingCenter.Subscribe<App>(Application.Current, "ChartYearClickedEvent", (sender) => {
+            MessagingCenter.Subscribe<App>(this, "ChartYearClickedEvent", (sender) => {
                 weekLabel.IsVisible = false;
                 monthPicker.IsVisible = false;
                 yearPicker.IsVisible = true;
             });
 
 
+        }
+
+        protected override void OnDisappearing()
+        {
+            MessagingCenter.Unsubscribe<App>(this, "Chart7DaysClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartMonthClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartYearClickedEvent");
+            base.OnDisappearing();
         }
 
         public void OnMonthPickerChange(object sender, EventArgs e)
