@@ -245,7 +245,7 @@ namespace Galtadex.Tests
             See(session, $"chartView: \"{string.Join(" ", days.Take(6).Select(d => d + "=100"))} ND=0\"");
         }
 
-        /// <summary>The year's charts: a month's mood averages all its days, a day without a mood as 2.5 and a future one as 0, and a month
+        /// <summary>The year's charts: a month's mood averages its days up to today, a day without a mood as 2.5, and a month
         /// of nothing but 2.5 is N.D.; a month's adherence is its fully adherent days over all its days, future ones included.</summary>
         [Fact]
         public void The_year_s_charts_average_each_month_over_all_its_days()
@@ -267,7 +267,7 @@ namespace Galtadex.Tests
             int month = DateTime.Today.Month - 1, day = DateTime.Today.Day, days = DateTime.DaysInMonth(DateTime.Today.Year, month + 1);
             string Chart(Func<int, string> value) => $"chartView: \"{string.Join(" ", Enumerable.Range(0, 12).Select(i => value(i) ?? "ND=0"))}\"";
             session.Screen.Tap("moodBar");
-            See(session, Chart(i => i == month ? "GFMAMGLASOND"[i] + "=" + (((day - 1) * 2.5f + 1) / days).ToString(CultureInfo.InvariantCulture) : null));
+            See(session, Chart(i => i == month ? "GFMAMGLASOND"[i] + "=" + (((day - 1) * 2.5f + 1) / day).ToString(CultureInfo.InvariantCulture) : null));
             session.Screen.Back();
             See(session, "== DiaryPage");
             session.Screen.Tap("boxesContainer");

@@ -29,7 +29,12 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
         {
             // Pages send these messages through Application.Current. Each handler acts according
             // to whatever pageType is set when the message arrives.
-            MessagingCenter.Subscribe<App>(Application.Current, "Chart7DaysClickedEvent", (sender) =>
+            MessagingCenter.Unsubscribe<App>(this, "Chart7DaysClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartMonthClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartYearClickedEvent");
+            MessagingCenter.Unsubscribe<App, string>(this, "ChartMonthChangedEvent");
+            MessagingCenter.Unsubscribe<App, string>(this, "ChartYearChangedEvent");
+            MessagingCenter.Subscribe<App>(this, "Chart7DaysClickedEvent", (sender) =>
             {
                 if (pageType == "adherence")
                 {
@@ -41,7 +46,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 }
             });
 
-            MessagingCenter.Subscribe<App>(Application.Current, "ChartMonthClickedEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "ChartMonthClickedEvent", (sender) =>
             {
                 if (pageType == "adherence")
                 {
@@ -53,7 +58,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 }
             });
 
-            MessagingCenter.Subscribe<App>(Application.Current, "ChartYearClickedEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "ChartYearClickedEvent", (sender) =>
             {
                 if (pageType == "adherence")
                 {
@@ -65,7 +70,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 }
             });
 
-            MessagingCenter.Subscribe<App, string>(Application.Current, "ChartMonthChangedEvent", (sender, arg) =>
+            MessagingCenter.Subscribe<App, string>(this, "ChartMonthChangedEvent", (sender, arg) =>
             {
                 if (pageType == "adherence")
                 {
@@ -77,7 +82,7 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
                 }
             });
 
-            MessagingCenter.Subscribe<App, string>(Application.Current, "ChartYearChangedEvent", (sender, arg) =>
+            MessagingCenter.Subscribe<App, string>(this, "ChartYearChangedEvent", (sender, arg) =>
             {
                 if (pageType == "adherence")
                 {
@@ -109,8 +114,8 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
             }
 
             patientId = _patientId;
-            // Each call adds another set of subscriptions, and nothing here unsubscribes, so
-            // calling this more than once makes every message redraw the chart more than once.
+            // Each call replaces this chart's earlier subscriptions, so every message redraws the
+            // chart once.
             InitMessagesListener();
         }
 
@@ -688,12 +693,23 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
 
             foreach (string month in months)
             {
+                DateTime dayDate = DateTime.ParseExact(month, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+                if (dayDate > DateTime.Now || dayDate.Date < patientCreationDate.Date)
+                {
+                    totalDays--;
+                    continue;
+                }
                 totalDaysMood += GetMoodForDay(allMoods, month, defaultValue);
+            }
+
+            if (totalDays == 0)
+            {
+                return 0;
             }
 
             // Days with no mood entry are filled with 2.5, so an average that equals 2.5 to four
             // decimals is taken to mean "no data" and returned as 0, which the caller shows as
-            // "ND". Days in the future or before the patient was created add 0, not 2.5. Example:
+            // "ND". Days in the future or before the patient was created are left out. Example:
             // a 30-day month with ten days rated 4 and twenty empty days gives (40 + 50) / 30 =
             // 3.0.
             float myMood = totalDaysMood / totalDays;
