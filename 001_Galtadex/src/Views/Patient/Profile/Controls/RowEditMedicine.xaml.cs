@@ -51,6 +51,7 @@ namespace Galtadex.Views.Patient.Profile.Controls
             var result = await ApiManager.DeleteUserDrug(drugId);
             if (result.IsSuccessful())
             {
+                DeleteNotificationsForDrug(drug);
                 // The row does not remove itself. The list listens for this message and rebuilds,
                 // so the message name must match the subscriber's.
                 MessagingCenter.Send<App>((App)App.Current, "DrugsListChangedEvent");
