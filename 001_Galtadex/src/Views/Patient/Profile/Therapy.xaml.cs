@@ -17,9 +17,9 @@ namespace Galtadex.Views.Patient.Profile
         public Therapy()
         {
             InitializeComponent();
-            // Each Therapy instance adds its own subscription and never unsubscribes, so every
-            // live instance reloads and re-broadcasts when the drug list changes.
-            MessagingCenter.Subscribe(Application.Current as App, "DrugsListChangedEvent", (App sender) =>
+            // Each Therapy instance holds its own subscription, so every live instance reloads and
+            // re-broadcasts when the drug list changes.
+            MessagingCenter.Subscribe(this, "DrugsListChangedEvent", (App sender) =>
             {
                 // Notifies profile listeners before the reload, so they run while the rows are
                 // still being rebuilt.
