@@ -83,8 +83,14 @@ namespace Galtadex.Views.Patient.Stats
             }
 
 
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
             //Subsriptions
-            MessagingCenter.Subscribe<App>(App.Current, "Chart7DaysClickedEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "Chart7DaysClickedEvent", (sender) =>
                 {
                     weekLabel.IsVisible = true;
                     monthPicker.IsVisible = false;
@@ -92,7 +98,7 @@ namespace Galtadex.Views.Patient.Stats
                 }
             );
 
-            MessagingCenter.Subscribe<App>(App.Current, "ChartMonthClickedEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "ChartMonthClickedEvent", (sender) =>
                 {
                     // Resets the month to the current one on every month tab click, which also
                     // re-sends "ChartMonthChangedEvent".
@@ -103,7 +109,7 @@ namespace Galtadex.Views.Patient.Stats
                 }
             );
 
-            MessagingCenter.Subscribe<App>(App.Current, "ChartYearClickedEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "ChartYearClickedEvent", (sender) =>
                 {
                     weekLabel.IsVisible = false;
                     monthPicker.IsVisible = false;
@@ -111,6 +117,14 @@ namespace Galtadex.Views.Patient.Stats
                 }
             );
 
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<App>(this, "Chart7DaysClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartMonthClickedEvent");
+            MessagingCenter.Unsubscribe<App>(this, "ChartYearClickedEvent");
         }
 
         public void OnMonthPickerChange(object sender, EventArgs e)
