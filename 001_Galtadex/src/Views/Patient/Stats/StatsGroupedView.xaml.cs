@@ -95,9 +95,9 @@ namespace Galtadex.Views.Patient.Stats
                 float moodValueGrData = 0;
                 if (moodCountGrData != 0)
                 {
-                    // Both operands are int, so the average is truncated before it becomes a
-                    // float: ratings 3 and 4 give 7 / 2 = 3, not 3.5. With no moods it stays 0.
-                    moodValueGrData = totMoodValueGrData / moodCountGrData;
+                    // The total is cast to float so the average keeps its fraction: ratings 3
+                    // and 4 give 3.5. With no moods it stays 0.
+                    moodValueGrData = (float)totMoodValueGrData / moodCountGrData;
                 }
 
                 if (refNum == 1)
@@ -106,7 +106,7 @@ namespace Galtadex.Views.Patient.Stats
                 }
                 else if (refNum == 2)
                 {
-                    // In the month view, no moods (average 0) or a truncated average below 1 shows
+                    // In the month view, no moods (average 0) or an average below 1 shows
                     // "N.D." instead of a number.
                     if (moodValueGrData < 1)
                     {
