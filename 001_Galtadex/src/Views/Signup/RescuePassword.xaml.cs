@@ -13,9 +13,10 @@ namespace Galtadex.Views.Signup
         {
             InitializeComponent();
 
-            // The subscription is keyed to the current App instance and is never removed here, so
-            // each page created keeps a handler that pops the navigation stack when
+            // The subscription is keyed to the current App instance; any earlier page's handler is
+            // removed first, so only the newest page pops the navigation stack when
             // "CloseRescuePasswordEvent" is sent.
+            MessagingCenter.Unsubscribe<App>((App)Application.Current, "CloseRescuePasswordEvent");
             MessagingCenter.Subscribe<App>((App)Application.Current, "CloseRescuePasswordEvent", (sender) =>
             {
                 Navigation.PopAsync();
