@@ -139,7 +139,10 @@ namespace Galtadex.Views.Signup
             if (pathologiesToSend.Count == 0)
             {
                 if (isAfterRegistration)
+                {
                     await Navigation.PopAsync();
+                    return;
+                }
                 else
                 {
                     await DisplayAlert("", "Inserisci una diagnosi", "CHIUDI");
