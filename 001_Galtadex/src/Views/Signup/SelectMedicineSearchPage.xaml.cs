@@ -57,6 +57,10 @@ namespace Galtadex.Views.Signup
         public async Task SearchUserByUserName(string userToSearch)
         {
             var result = await ApiManager.GetDrugs(userToSearch);
+            if (userToSearch != SearchEntry.Text)
+            {
+                return;
+            }
             if (result.IsSuccessful())
             {
                 var n = new List<string>();
