@@ -444,30 +444,35 @@ namespace Galtadex.Views.Signup
 
         void OnFrequencyDay1Click(object sender, EventArgs e)
         {
+            frequencyHour = 0;
             frequencyChoose.IsVisible = false;
             AddItemHours2(1);
         }
 
         void OnFrequencyDay2Click(object sender, EventArgs e)
         {
+            frequencyHour = 0;
             frequencyChoose.IsVisible = false;
             AddItemHours2(2);
         }
 
         void OnFrequencyDay3Click(object sender, EventArgs e)
         {
+            frequencyHour = 0;
             frequencyChoose.IsVisible = false;
             AddItemHours2(3);
         }
 
         void OnFrequencyDay4Click(object sender, EventArgs e)
         {
+            frequencyHour = 0;
             frequencyChoose.IsVisible = false;
             AddItemHours2(4);
         }
 
         void OnFrequencyDay5Click(object sender, EventArgs e)
         {
+            frequencyHour = 0;
             frequencyChoose.IsVisible = false;
             AddItemHours2(5);
         }
