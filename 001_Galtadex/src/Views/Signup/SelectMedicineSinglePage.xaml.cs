@@ -191,6 +191,11 @@ namespace Galtadex.Views.Signup
                 // responseGetDrugs has already been replaced.
                 ShowDrugsList(idToSelect);
             }
+            else
+            {
+                drugTypeContainer.Children.Clear();
+                drugTypeFilter = "";
+            }
         }
 
         /// <summary>
