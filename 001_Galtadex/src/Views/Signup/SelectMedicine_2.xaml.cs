@@ -94,8 +94,8 @@ namespace Galtadex.Views.Signup {
                 ButtonContinue.Text = "Continua";
             }
 
-            // A new therapy starts with one blank row. Edit mode instead loads the first saved
-            // entry of the day this page claimed, and nothing else.
+            // A new therapy starts with one blank row. Edit mode instead loads every saved
+            // entry of the day this page claimed.
             if (Application.Current.Properties.ContainsKey("isDrugInEdit") && Application.Current.Properties["isDrugInEdit"].ToString() == "false") {
                 ItemHour item = new ItemHour();
                 HourContainer.Children.Add(item);
@@ -105,25 +105,25 @@ namespace Galtadex.Views.Signup {
                 // case no saved row is loaded.
                 if (DayNameIndex != -1) {
                     if (DayNameIndex == 0 && App.UserDrugToSave.days.monday != null && App.UserDrugToSave.days.monday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.monday[0].time, App.UserDrugToSave.days.monday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.monday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 1 && App.UserDrugToSave.days.tuesday != null && App.UserDrugToSave.days.tuesday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.tuesday[0].time, App.UserDrugToSave.days.tuesday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.tuesday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 2 && App.UserDrugToSave.days.wednesday != null && App.UserDrugToSave.days.wednesday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.wednesday[0].time, App.UserDrugToSave.days.wednesday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.wednesday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 3 && App.UserDrugToSave.days.thursday != null && App.UserDrugToSave.days.thursday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.thursday[0].time, App.UserDrugToSave.days.thursday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.thursday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 4 && App.UserDrugToSave.days.friday != null && App.UserDrugToSave.days.friday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.friday[0].time, App.UserDrugToSave.days.friday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.friday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 5 && App.UserDrugToSave.days.saturday != null && App.UserDrugToSave.days.saturday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.saturday[0].time, App.UserDrugToSave.days.saturday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.saturday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                     if (DayNameIndex == 6 && App.UserDrugToSave.days.sunday != null && App.UserDrugToSave.days.sunday.Count > 0) {
-                        InsertExistingHour(App.UserDrugToSave.days.sunday[0].time, App.UserDrugToSave.days.sunday[0].dose);
+                        foreach (var dayItem in App.UserDrugToSave.days.sunday) InsertExistingHour(dayItem.time, dayItem.dose);
                     }
                 }
             }
