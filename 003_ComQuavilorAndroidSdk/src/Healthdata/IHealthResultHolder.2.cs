@@ -6,7 +6,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.quavilor.android.sdk.healthdata']/interface[@name='HealthResultHolder']"
 	[global::Android.Runtime.Register ("com/quavilor/android/sdk/healthdata/HealthResultHolder", "", "Com.Quavilor.Android.Sdk.Healthdata.IHealthResultHolderInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.quavilor.android.sdk.healthdata.HealthResultHolder.BaseResult"})]
-	public interface IHealthResultHolder : global::Android.Runtime.IJavaObject, global::System.IDisposable
+	public partial interface IHealthResultHolder : global::Android.Runtime.IJavaObject, global::System.IDisposable
 		
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.healthdata']/interface[@name='HealthResultHolder']/method[@name='await' and count(parameter)=0]"
