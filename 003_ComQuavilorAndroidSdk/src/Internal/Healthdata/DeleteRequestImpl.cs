@@ -82,6 +82,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata {
 				// table.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+				global::System.GC.KeepAlive (p1);
 			}
 		}
 
