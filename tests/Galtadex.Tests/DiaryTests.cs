@@ -221,9 +221,9 @@ namespace Galtadex.Tests
             See(session, "== Settings");
             session.Screen.Tap("Statistiche");
 
-            string screen = See(session, "moodYearLabel: \"3\"");
-            Assert.Contains("chartMoodWeek: \"=4\"", screen);
-            Assert.Contains("moodMonthLabel: \"4\"", screen);
+            string screen = See(session, "moodYearLabel: \"3.3333333\"");
+            Assert.Contains("chartMoodWeek: \"=4.5\"", screen);
+            Assert.Contains("moodMonthLabel: \"4.5\"", screen);
             Assert.Contains("chartAdherenceWeekLabel: \"85%\"", screen);
             Assert.Contains($"adherencePercentageMonthLabel: \"{(DateTime.Today.Day - 1) * 100 / DateTime.Today.Day}%\"", screen);
             Assert.Contains("adherencePercentageYearLabel: \"16%\"", screen);

@@ -120,9 +120,9 @@ namespace Galtadex.Views.Patient.Profile
                 float toShow = 0;
                 if (tot != 0)
                 {
-                    // Both operands are integers, so the average is truncated to a whole number.
-                    // For example, ratings 4 and 5 give 4. With no moods it stays 0.
-                    toShow = totMood / tot;
+                    // The total is cast to float so the average keeps its fraction: ratings 4 and
+                    // 5 give 4.5. With no moods it stays 0.
+                    toShow = (float)totMood / tot;
                 }
                 if (refNum == 1)
                 {
