@@ -23,7 +23,7 @@ namespace Galtadex.Views.Medic.Controls
             InitializeComponent();
             // Matching by Id refreshes only this card's patient. Before Init the bound patient is
             // null, so every message is ignored.
-            MessagingCenter.Subscribe<Galtadex.App, User>(Application.Current, "UserChanged", (sender, user) =>
+            MessagingCenter.Subscribe<Galtadex.App, User>(this, "UserChanged", (sender, user) =>
             {
                 if (user.Id == this.boundPatient?.Id)
                 {
