@@ -36,7 +36,7 @@ namespace Galtadex.Views.Patient
             }
 
             //IN CASE THE ANSWER HAS BEEN SELECTED
-            MessagingCenter.Subscribe<App>(Application.Current, "SurveyAnswerGivenEvent", (sender) =>
+            MessagingCenter.Subscribe<App>(this, "SurveyAnswerGivenEvent", (sender) =>
             {
                 //REACTIVATE BUTTON NEXT
                 NextQuestionButton.Opacity = 1;
