@@ -40,7 +40,7 @@ namespace Galtadex.Views.Signup
 
             // Any page that saves diagnoses sends this message; only a page in display mode
             // reloads its list from the profile.
-            MessagingCenter.Subscribe<App>(Application.Current as App, "PatologyListChangedEvent", sender =>
+            MessagingCenter.Subscribe<App>(this, "PatologyListChangedEvent", sender =>
             {
                 if (isInDisplay)
                     ShowPathologies();
