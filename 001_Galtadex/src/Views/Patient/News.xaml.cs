@@ -22,6 +22,10 @@ namespace Galtadex.Views.Patient
         /// it.
         /// </summary>
         private DateTime dateForInit;
+        /// <summary>
+        /// Category of the latest news request; GetNews shows only the reply to that one.
+        /// </summary>
+        private string lastNewsType;
 
 
         public News()
@@ -97,10 +101,18 @@ namespace Galtadex.Views.Patient
  
         private async void GetNews(string newsType, bool useLoading = false)
         {
+            lastNewsType = newsType;
             // Only the initial load shows the popup; category taps reload without it.
             if (useLoading) await App.ShowLoadingPopup();
 
             var serverResponse = await ApiManager.GetNews(newsType, GetTagToUse());
+            // The reply to an earlier category is dropped, so it cannot replace the list of a
+            // later tap.
+            if (newsType != lastNewsType)
+            {
+                if (useLoading) await App.HideLoadingPopup();
+                return;
+            }
             
             if (serverResponse.IsSuccessful())
             {
