@@ -81,6 +81,7 @@ namespace Galtadex.Tests
             OpenTherapy(session);
             TapRow(screen, "Metformina 850 mg", "Modifica");
             screen.WaitFor("Aggiorna farmaco");
+            screen.WaitFor("40 compresse rivestite");
             screen.Tap("Giorni specifici della settimana");
             screen.Tap("monday");
             screen.Tap("Imposta");
