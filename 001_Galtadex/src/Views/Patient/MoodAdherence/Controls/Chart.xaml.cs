@@ -693,13 +693,14 @@ namespace Galtadex.Views.Patient.MoodAdherence.Controls
 
             foreach (string month in months)
             {
-                DateTime dayDate = DateTime.ParseExact(month, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-                if (dayDate > DateTime.Now || dayDate.Date < patientCreationDate.Date)
+                // GetMoodForDay gives 0 only for days in the future or before the patient was
+                // created; those days are left out of the average.
+                float dayMood = GetMoodForDay(allMoods, month, defaultValue);
+                if (dayMood == 0)
                 {
                     totalDays--;
-                    continue;
                 }
-                totalDaysMood += GetMoodForDay(allMoods, month, defaultValue);
+                totalDaysMood += dayMood;
             }
 
             if (totalDays == 0)
