@@ -140,23 +140,18 @@ namespace Galtadex.Views.Patient.Diary
             if (permissionIsGranted)
             {
                 App.SetUseFitSaluteTrue();
+                // The period shown when the request starts; a reply for an earlier period is dropped.
                 var generation = rowsGeneration;
-                Action<double> onSteps = steps => Device.BeginInvokeOnMainThread(() =>
-                {
-                    if (generation == rowsGeneration)
-                        InitiStepsAndKmBlocks(steps);
-                });
                 if (Device.RuntimePlatform == Device.iOS)
-                    DependencyService.Get<Interfaces.IHealthDataGetterIOS>().GetStepsForDay(onSteps, dateForInit);
+                    DependencyService.Get<Interfaces.IHealthDataGetterIOS>().GetStepsForDay(steps => InitiStepsAndKmBlocks(steps, generation), dateForInit);
                 else if (Device.RuntimePlatform == Device.Android)
-                    DependencyService.Get<Interfaces.IHealthDataGetter>().GetStepsForDay(onSteps, dateForInit);
+                    DependencyService.Get<Interfaces.IHealthDataGetter>().GetStepsForDay(steps => InitiStepsAndKmBlocks(steps, generation), dateForInit);
             }
         }
-        private void InitiStepsAndKmBlocks(double steps)
+        private void InitiStepsAndKmBlocks(double steps, int generation)
         {
             // The health services may call back on a background thread, so rows are built on the
             // main thread; the next day is started only after this day's rows are added.
-            var generation = rowsGeneration;
             Device.InvokeOnMainThreadAsync(() =>
             {
                 if (generation != rowsGeneration)
