@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
+using System.Threading.Tasks;
 using Galtadex.Controls;
 using Galtadex.Models;
 using Galtadex.Models.WS;
@@ -730,13 +730,9 @@ namespace Galtadex.Views.Patient.Diary
             }
             else
             {
-                boxValues.Add(-1);
-                if (boxValues.Count == boxToCreate)
-                {
-                    var known = boxValues.Where(v => v != -1).ToList();
-                    chart.Chart = CreateChart(known.Count > 0 ? known.Sum() / known.Count : -1);
-                    await App.HideLoadingPopup();
-                }
+                // A failed drug counts as N.D., so the gauge is still drawn once every drug has
+                // reported.
+                await AddBoxValue(-1);
                 await Application.Current.MainPage.DisplayAlert("Errore", "Si è verificato un errore, riprovare a breve", "CHIUDI");
             }
         }
@@ -803,7 +799,16 @@ namespace Galtadex.Views.Patient.Diary
             // The value comes in as "66%" or "-1". The percent sign is stripped so int.Parse sees
             // a number only.
             var tmpValForMedia = adhrenceValue.Replace("%", "");
-            boxValues.Add(int.Parse(tmpValForMedia));
+            await AddBoxValue(int.Parse(tmpValForMedia));
+        }
+
+        /// <summary>
+        /// Records one drug's value for the gauge; -1 stands for N.D. and is left out of the
+        /// average.
+        /// </summary>
+        async Task AddBoxValue(int value)
+        {
+            boxValues.Add(value);
             // Only the call that brings the count up to boxToCreate draws the gauge and hides the
             // loading popup.
             if (boxValues.Count == boxToCreate)
