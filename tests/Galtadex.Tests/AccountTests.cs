@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using GaltadexServer;
 using Phone;
@@ -145,6 +147,7 @@ namespace Galtadex.Tests
             session.Login("maria.rossi@example.com", "Paziente1");
             s.WaitFor("== Home2");
             s.Settle();
+            Assert.DoesNotContain("Paziente1", File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "Galtadex", "Settings.xml")));
             session.Store.Tokens.Clear();
             s.Tap("imgProfile");
             s.WaitFor("== Settings");

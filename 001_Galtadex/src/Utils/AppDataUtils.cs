@@ -5,6 +5,7 @@ using Plugin.Settings.Abstractions;
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using Xamarin.Essentials;
 
 namespace Galtadex.Utils
 {
@@ -35,13 +36,18 @@ namespace Galtadex.Utils
 
         public static LoginSaveData GetLoginData()
         {
-            return GetAppData<LoginSaveData>("loginSaveData");
+            LoginSaveData loginSaveData = GetAppData<LoginSaveData>("loginSaveData");
+            if (loginSaveData != null)
+                loginSaveData.Password = SecureStorage.GetAsync("loginPassword").Result;
+            return loginSaveData;
         }
 
         public static void SaveLoginData(string username, string password, string discr)
         {
-            LoginSaveData loginSaveData = new LoginSaveData { Username = username, Password = password, Discr = discr };
+            // The password is kept in the device's secure storage, not in the plain settings.
+            LoginSaveData loginSaveData = new LoginSaveData { Username = username, Discr = discr };
             SaveAppData("loginSaveData", loginSaveData);
+            SecureStorage.SetAsync("loginPassword", password).Wait();
         }
 
         public static T GetAppData<T>(string name)
@@ -63,6 +69,7 @@ namespace Galtadex.Utils
         public static void DeleteAppData()
         {
             AppSettings.Clear();
+            SecureStorage.Remove("loginPassword");
         }
 
         public static string CreateMD5(string input)
