@@ -154,6 +154,7 @@ namespace Galtadex.Tests
             screen.Tap("Aggiungi un file");
             screen.Answer("Camera");
             screen.WaitFor("File aggiunto");
+            session.Store.Tokens.Clear();
             screen.Tap("Aggiungi");
 
             Mood mood = null;

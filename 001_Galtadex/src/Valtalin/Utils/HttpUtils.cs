@@ -95,8 +95,10 @@ namespace Valtalin.Utils
                         foreach (var file in files)
                         {
                             // The file key is used as both field name and file name. The streams
-                            // belong to the caller and are reused if the request is repeated after
-                            // re-login.
+                            // belong to the caller; a repeat after re-login sends them again from
+                            // their start, as the first request read them to the end.
+                            if (retried && file.Value.CanSeek)
+                                file.Value.Position = 0;
                             HttpContent imageFileContent = new StreamContent(file.Value);
                             ((MultipartFormDataContent)content).Add(imageFileContent, file.Key, file.Key);
                         }
