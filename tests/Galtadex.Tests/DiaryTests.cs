@@ -32,8 +32,8 @@ namespace Galtadex.Tests
             return drug;
         }
 
-        static void Took(Store store, PatientDrug drug, DateOnly day, bool taken) =>
-            store.Adherences.Add(new Adherence { Id = store.NextId(), PatientDrug = drug, Date = day, Times = { new Take { Time = "08:00", Taken = taken } } });
+        static void Took(Store store, PatientDrug drug, DateOnly day, bool taken, string time = "08:00") =>
+            store.Adherences.Add(new Adherence { Id = store.NextId(), PatientDrug = drug, Date = day, Times = { new Take { Time = time, Taken = taken } } });
 
         static void Felt(Store store, User maria, DateOnly day, int rating, string note = "") =>
             store.Moods.Add(new Mood { Id = store.NextId(), PatientId = maria.Id, Date = day, Rating = rating, Note = note, CreatedAt = day.ToDateTime(new TimeOnly(20, 0)) });
@@ -83,12 +83,16 @@ namespace Galtadex.Tests
         {
             using var session = new Session();
             Seed(session);
+            // Omeprazolo is taken on Mondays only, and last Monday it was missed: the other days are not counted.
+            PatientDrug mondays = Therapy(session.Store, session.Store.ByEmail("maria.rossi@example.com"), 104);
+            mondays.Days = mondays.Days.ToDictionary(d => d.Key, d => d.Key == "monday" ? d.Value : new List<DoseTime>());
             OpenLastWeek(session);
 
             Assert.Contains("greenText: \"2/7 valutazioni\"", See(session, "adherenceValueLabel: \"28%\""));
+            Assert.Contains("adherenceValueLabel: \"0%\"", session.Screen.Render());
 
             session.Screen.Tap("Aderenza");
-            string screen = See(session, "chartLabel: \"29%\"");
+            string screen = See(session, "chartLabel: \"14%\"");
             Assert.Contains("== DetailAdherence", screen);
             Assert.Equal(2, Count(screen, "Presi: Metformina 850 mg"));
             Assert.Equal(5, Count(screen, "Non presi: Metformina 850 mg"));
@@ -136,11 +140,34 @@ namespace Galtadex.Tests
             Assert.Contains("chartLabel: \"0%\"", See(session, "== DetailAdherenceSingleDrug"));
             session.Screen.Back();
             See(session, "== DiaryPage");
+            session.Screen.Tap("Aderenza");
+            Assert.DoesNotContain("Levotiroxina", See(session, "== DetailAdherence"));
+            session.Screen.Back();
+            See(session, "== DiaryPage");
 
             session.Screen.Tap("Settimana");
             See(session, "weekPeriodSelector");
             session.Screen.Tap("Mese");
             Assert.Equal(2, Count(See(session, "monthPeriodSelector"), "adherenceValueLabel"));
+        }
+
+        [Fact]
+        public void Today_a_later_dose_is_not_yet_due_after_the_earlier_dose_of_the_same_medicine_is_taken()
+        {
+            using var session = new Session();
+            PatientDrug drug = Therapy(session.Store, session.Store.ByEmail("maria.rossi@example.com"), 104, "00:00");
+            drug.Days["monday"].Add(new DoseTime { Dose = "1", Time = "23:59" }); // every day shares this list
+            Took(session.Store, drug, DateOnly.FromDateTime(DateTime.Today), true, "00:00");
+            session.Login("maria.rossi@example.com", "Paziente1");
+            See(session, "== Home2");
+            session.Screen.Tap("Diario");
+            See(session, "Omeprazolo 20 mg");
+            session.Screen.Tap("Aderenza");
+            See(session, "chartLabel: \"100%\"");
+            session.Screen.Back();
+            See(session, "== DiaryPage");
+            session.Screen.Tap("Omeprazolo 20 mg");
+            Assert.Contains("chartLabel: \"100%\"", See(session, "== DetailAdherenceSingleDrug"));
         }
 
         [Fact]

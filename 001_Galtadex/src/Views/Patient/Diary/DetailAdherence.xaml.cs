@@ -81,8 +81,8 @@ namespace Galtadex.Views.Patient.Diary
 
         /// <summary>
         /// Returns 1 when the dose counts as taken, 0 when it counts as missed, and -1 when it is
-        /// not yet due (a later day, or later today). Callers count only non-negative results, so
-        /// -1 keeps future doses out of the percentage.
+        /// not yet due (a later day, or later today) or not scheduled that day. Callers count only
+        /// non-negative results, so -1 keeps such days out of the percentage.
         /// </summary>
         static int isAdherenceForDay(TherapeuticAdherencesData allAdhrences, string day, BoxMedicine singleDrugIn, IList<PatientDrug> drugs)
         {
@@ -115,23 +115,23 @@ namespace Galtadex.Views.Patient.Diary
                                     }
                                 }
                                 // A record exists for the day but no taken entry matches this
-                                // box's time, so the dose is missed.
-                                return 0;
+                                // box's time, so the dose is judged below by its due time.
+                                break;
                             }
                         }
                     }
 
-                    // No record for the day: a future day is not yet due.
+                    // Not taken: a future day is not yet due.
                     if (DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) > DateTime.Now.Date) 
                     {
                         return -1;
                     }
 
-                    // Today with no record counts as not yet due only while the scheduled time is
-                    // still ahead; once it has passed, it counts as missed.
+                    // Today counts as not yet due only while this box's scheduled time is still
+                    // ahead; once it has passed, it counts as missed.
                     if (DateTime.ParseExact(day, "yyyy-MM-dd", CultureInfo.InvariantCulture) == DateTime.Now.Date)
                     {
-                        if (box.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
+                        if (singleDrugIn.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
                         {
                             return -1;
                         }
@@ -141,9 +141,9 @@ namespace Galtadex.Views.Patient.Diary
                 }
             }
 
-            // The drug is not scheduled on this day, so there is nothing to miss and it counts as
-            // taken.
-            return 1;
+            // The drug is not scheduled on this day, so there is nothing to miss and the day is
+            // not counted.
+            return -1;
         }
 
         /// <summary>
@@ -202,9 +202,9 @@ namespace Galtadex.Views.Patient.Diary
         }
 
         /// <summary>
-        /// Builds one box per scheduled time of each drug on the given weekday. boxId1 numbers
-        /// boxes in order across all drugs for that day only, so the same dose may get a different
-        /// index on another day.
+        /// Builds one box per scheduled time of each drug on the given weekday; a suspended drug
+        /// gets none, as in the diary's adherence block. boxId1 numbers boxes in order across all
+        /// drugs for that day only, so the same dose may get a different index on another day.
         /// </summary>
         static List<BoxMedicine> GetDrugsToTakeInDay(IList<PatientDrug> drugs, DateTime day) 
         {
@@ -212,7 +212,7 @@ namespace Galtadex.Views.Patient.Diary
             int boxId1 = 0;
             foreach (PatientDrug drug in drugs)
             {
-                if (ThereAreDrugsToTakeInDay(drug, day))
+                if (!drug.Suspended && ThereAreDrugsToTakeInDay(drug, day))
                 {
 
                     List<DayDrugObject> thisDay = drug.Days.Monday;
@@ -487,6 +487,9 @@ namespace Galtadex.Views.Patient.Diary
             }
             else
             {
+                // The box still reports, as N.D., so the gauge is drawn and the popup hidden once
+                // every box has reported.
+                callback?.Invoke(singleDrug, "N.D.");
                 await Application.Current.MainPage.DisplayAlert("Errore", "Si è verificato un errore, riprovare a breve", "CHIUDI");
             }
 
@@ -510,8 +513,6 @@ namespace Galtadex.Views.Patient.Diary
             // The value must be "-1" or digits followed by "%", or int.Parse throws.
             string noPercentageInt = adhrenceValue.Replace("%", "");
             boxValues.Add(int.Parse(noPercentageInt));
-            // If any request fails, its callback never runs, so the count is never reached and the
-            // gauge is not drawn.
             if (boxValues.Count == this.boxToCreate)
             {
                 //calculate the adherence for all box

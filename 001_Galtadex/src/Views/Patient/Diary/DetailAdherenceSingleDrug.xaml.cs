@@ -50,7 +50,7 @@ namespace Galtadex.Views.Patient.Diary
         /// <summary>
         /// Returns 1 if a dose was taken at the box's scheduled time, 0 if it was missed, and -1 if
         /// it is not yet due (a future day, or later today). A drug not scheduled on that day also
-        /// returns 1, so it never lowers a count.
+        /// returns -1, so the day is not counted.
         /// </summary>
         static int isAdherenceForDay(TherapeuticAdherencesData allAdhrences, string day, BoxMedicine singleDrugIn, IList<PatientDrug> drugs)
         {
@@ -95,7 +95,7 @@ namespace Galtadex.Views.Patient.Diary
                         return -1;//Neanche da fare
                     if (dateSD == DateTime.Now.Date)
                     {
-                        if (singleBoxMedicine.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
+                        if (singleDrugIn.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
                             return -1;//Non ancora da fare
                     }
                     
@@ -105,7 +105,7 @@ namespace Galtadex.Views.Patient.Diary
             }
 
             // Reached when the drug has no box on this day.
-            return 1;
+            return -1;
         }
         
         
@@ -320,8 +320,6 @@ namespace Galtadex.Views.Patient.Diary
 
             TherapeuticAdherenceResponse allAdhrences = await ApiManager.GetAllTherapeuticAdherenceWithEndDate(patientId, dateStartDate.ToString("yyyy-MM-dd"), dateEndDate.ToString("yyyy-MM-dd"));
 
-            // On failure the callback is not invoked, so boxValues never reaches boxToCreate and
-            // the chart is not drawn.
             if (allAdhrences.IsSuccessful())
             {
                 //FOR ALL DATES
@@ -361,6 +359,9 @@ namespace Galtadex.Views.Patient.Diary
             }
             else
             {
+                // The box still reports, as N.D., so the chart is drawn once every box has
+                // reported.
+                callback?.Invoke(singleDrug, "N.D.");
                 await App.HideLoadingPopup();
                 await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("Errore",
                     "Si è verificato un errore, riprovare a breve",

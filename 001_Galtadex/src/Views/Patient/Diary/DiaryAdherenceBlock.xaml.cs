@@ -136,8 +136,8 @@ namespace Galtadex.Views.Patient.Diary
         }
 
         /// <summary>
-        /// Per time slot result: 1 means taken or not scheduled that day, 0 means missed, and -1
-        /// means not yet due. Callers leave -1 out of the percentage.
+        /// Per time slot result: 1 means taken, 0 means missed, and -1 means not yet due or not
+        /// scheduled that day. Callers leave -1 out of the percentage.
         /// </summary>
         int isAdherenceForDay(TherapeuticAdherencesData allAdhrences, string day, BoxMedicine singleDrugIn)
         {
@@ -184,21 +184,21 @@ namespace Galtadex.Views.Patient.Diary
                                     }
                                 }
                                 // A record exists for this day but the slot was not taken, so it
-                                // counts as missed even if the slot is still later today.
-                                return 0;
+                                // is judged below by its due time.
+                                break;
                             }
                         }
                     }
 
-                    // With no record, a future date is not yet due. Today is not yet due only
-                    // while the scheduled time is still ahead of now.
+                    // Not taken: a future date is not yet due. Today is not yet due only while
+                    // this slot's time is still ahead of now.
                     if (tmpDate > DateTime.Now.Date)
                     {
                         return -1;
                     }
                     else if (tmpDate == DateTime.Now.Date)
                     {
-                        if (drug.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
+                        if (singleDrugIn.GetTimeDatetimeForDay(DateTime.Now.Date) > DateTime.Now)
                         {
                             return -1;
                         }
@@ -207,14 +207,14 @@ namespace Galtadex.Views.Patient.Diary
                 }
             }
 
-            // The drug has no slot on this date. It returns 1, so the caller counts the day as
-            // taken.
-            return 1;
+            // The drug has no slot on this date. It returns -1, so the caller does not count the
+            // day.
+            return -1;
         }
 
         /// <summary>
-        /// Per drug and day: 1 if any time that day is marked taken, or if the drug is not
-        /// scheduled that day. 0 if missed. -1 if not yet due.
+        /// Per drug and day: 1 if any time that day is marked taken. 0 if missed. -1 if not yet
+        /// due, or if the drug is not scheduled that day.
         /// </summary>
         int isAdherenceForDayOLD(TherapeuticAdherencesData allAdhrences, string day, PatientDrug drug)
         {
@@ -268,9 +268,8 @@ namespace Galtadex.Views.Patient.Diary
                 }
             }
 
-            // This is the unscheduled-day case. Because the caller only skips -1, such days raise
-            // both the taken count and the total.
-            return 1;
+            // This is the unscheduled-day case. The caller skips -1, so such days are not counted.
+            return -1;
         }
 
         /// <summary>
